@@ -1,0 +1,601 @@
+using Android.Runtime;
+using Java.Interop;
+using System;
+using System.Collections.Generic;
+
+namespace Fabric.Services.Network
+{
+	public partial class HttpRequest : Java.Lang.Object
+	{
+		[Register("part", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lio/fabric/sdk/android/services/network/HttpRequest;", "GetPart_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe HttpRequest Part(string name, string filename, string contentType, string part)
+		{
+			IntPtr intPtr = JNIEnv.NewString(name);
+			IntPtr intPtr2 = JNIEnv.NewString(filename);
+			IntPtr intPtr3 = JNIEnv.NewString(contentType);
+			IntPtr intPtr4 = JNIEnv.NewString(part);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[4];
+				*ptr = new JniArgumentValue(intPtr);
+				ptr[1] = new JniArgumentValue(intPtr2);
+				ptr[2] = new JniArgumentValue(intPtr3);
+				ptr[3] = new JniArgumentValue(intPtr4);
+				// The method is looked up by this name-and-signature string. It must match the
+				// Register attribute exactly, or the lookup fails at run time.
+				JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("part.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, ptr);
+				// TransferLocalRef gives the local reference returned by Java to the wrapper. The
+				// wrapper then owns it, so it must not also be deleted in the finally block.
+				return Java.Lang.Object.GetObject<HttpRequest>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				// The four strings became JNI local references before the try block. They are
+				// released only after the Java call has returned, because deleting them earlier
+				// would pass stale references. A null string is passed to Java as null.
+				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(intPtr2);
+				JNIEnv.DeleteLocalRef(intPtr3);
+				JNIEnv.DeleteLocalRef(intPtr4);
+			}
+		}
+
+		/// <summary>
+		/// Builds the marshalling delegate once and keeps it in a static field. The field keeps the
+		/// delegate reachable, so Java can call it for as long as the registration lasts.
+		/// </summary>
+		private static Delegate GetPartHeader_Ljava_lang_String_Ljava_lang_String_Handler()
+		{
+			if (cb_partHeader_Ljava_lang_String_Ljava_lang_String_ == null)
+			{
+				cb_partHeader_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>)n_PartHeader_Ljava_lang_String_Ljava_lang_String_);
+			}
+			return cb_partHeader_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		/// <summary>
+		/// Entry point used when Java calls partHeader on an instance whose override lives in
+		/// managed code.
+		/// </summary>
+		private static IntPtr n_PartHeader_Ljava_lang_String_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_name, IntPtr native_value)
+		{
+			// Java still owns the incoming references, so they are wrapped with DoNotTransfer and
+			// are not deleted here.
+			HttpRequest @object = Java.Lang.Object.GetObject<HttpRequest>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string name = JNIEnv.GetString(native_name, JniHandleOwnership.DoNotTransfer);
+			string value = JNIEnv.GetString(native_value, JniHandleOwnership.DoNotTransfer);
+			// The result goes back to Java as a new local reference. The JVM frees it when the
+			// native call returns.
+			return JNIEnv.ToLocalJniHandle(@object.PartHeader(name, value));
+		}
+
+		[Register("partHeader", "(Ljava/lang/String;Ljava/lang/String;)Lio/fabric/sdk/android/services/network/HttpRequest;", "GetPartHeader_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe HttpRequest PartHeader(string name, string value)
+		{
+			IntPtr intPtr = JNIEnv.NewString(name);
+			IntPtr intPtr2 = JNIEnv.NewString(value);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
+				*ptr = new JniArgumentValue(intPtr);
+				ptr[1] = new JniArgumentValue(intPtr2);
+				JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("partHeader.(Ljava/lang/String;Ljava/lang/String;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, ptr);
+				return Java.Lang.Object.GetObject<HttpRequest>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(intPtr2);
+			}
+		}
+
+		/// <summary>
+		/// An empty handler name means no callback is registered, because a static method cannot be
+		/// overridden from Java.
+		/// </summary>
+		[Register("post", "(Ljava/lang/CharSequence;)Lio/fabric/sdk/android/services/network/HttpRequest;", "")]
+		public static unsafe HttpRequest Post(Java.Lang.ICharSequence url)
+		{
+			IntPtr intPtr = CharSequence.ToLocalJniHandle(url);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+				*ptr = new JniArgumentValue(intPtr);
+				// Static call, so no instance handle is passed. The cast selects the pointer
+				// overload of InvokeObjectMethod.
+				JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("post.(Ljava/lang/CharSequence;)Lio/fabric/sdk/android/services/network/HttpRequest;", (JniArgumentValue*)ptr);
+				return Java.Lang.Object.GetObject<HttpRequest>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+			}
+		}
+
+		public static HttpRequest Post(string url)
+		{
+			// A null url stays null and reaches Java as a null CharSequence. A non-null url is
+			// wrapped in a Java string only for the duration of the call.
+			Java.Lang.String url2 = ((url != null) ? new Java.Lang.String(url) : null);
+			HttpRequest result = Post((Java.Lang.ICharSequence)url2);
+			Java.Lang.Object obj = url2;
+			if (obj != null)
+			{
+				// Releases the temporary string wrapper once the call has returned. The request is
+				// already built by then.
+				obj.Dispose();
+			}
+			return result;
+		}
+
+		[Register("post", "(Ljava/lang/CharSequence;Z[Ljava/lang/Object;)Lio/fabric/sdk/android/services/network/HttpRequest;", "")]
+		public static unsafe HttpRequest Post(Java.Lang.ICharSequence baseUrl, bool encode, params Java.Lang.Object[] @params)
+		{
+			IntPtr intPtr = CharSequence.ToLocalJniHandle(baseUrl);
+			// The managed array is turned into a new Java array local reference. The Java side
+			// sees and may change this array, not the managed one.
+			IntPtr intPtr2 = JNIEnv.NewArray(@params);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
+				*ptr = new JniArgumentValue(intPtr);
+				ptr[1] = new JniArgumentValue(encode);
+				ptr[2] = new JniArgumentValue(intPtr2);
+				JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("post.(Ljava/lang/CharSequence;Z[Ljava/lang/Object;)Lio/fabric/sdk/android/services/network/HttpRequest;", (JniArgumentValue*)ptr);
+				return Java.Lang.Object.GetObject<HttpRequest>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+				if (@params != null)
+				{
+					// Copies the Java array's elements back into the managed array after the call.
+					// Any element the Java side replaced is then visible to the caller. This
+					// happens, and the array reference is deleted, only when a managed array was
+					// passed.
+					JNIEnv.CopyArray(intPtr2, @params);
+					JNIEnv.DeleteLocalRef(intPtr2);
+				}
+			}
+		}
+
+		public static HttpRequest Post(string baseUrl, bool encode, params Java.Lang.Object[] @params)
+		{
+			Java.Lang.String baseUrl2 = ((baseUrl != null) ? new Java.Lang.String(baseUrl) : null);
+			HttpRequest result = Post((Java.Lang.ICharSequence)baseUrl2, encode, @params);
+			Java.Lang.Object obj = baseUrl2;
+			if (obj != null)
+			{
+				obj.Dispose();
+			}
+			return result;
+		}
+
+		[Register("post", "(Ljava/lang/CharSequence;Ljava/util/Map;Z)Lio/fabric/sdk/android/services/network/HttpRequest;", "")]
+		public static unsafe HttpRequest Post(Java.Lang.ICharSequence baseUrl, IDictionary<object, object> @params, bool encode)
+		{
+			IntPtr intPtr = CharSequence.ToLocalJniHandle(baseUrl);
+			// The dictionary is converted into a java.util.Map local reference, which is deleted
+			// in the finally block.
+			IntPtr intPtr2 = JavaDictionary<object, object>.ToLocalJniHandle(@params);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
+				*ptr = new JniArgumentValue(intPtr);
+				ptr[1] = new JniArgumentValue(intPtr2);
+				// Here the bool is the third slot, while in the array overload it is the second.
+				// Each slot order follows its own signature string, not a shared pattern.
+				ptr[2] = new JniArgumentValue(encode);
+				JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("post.(Ljava/lang/CharSequence;Ljava/util/Map;Z)Lio/fabric/sdk/android/services/network/HttpRequest;", (JniArgumentValue*)ptr);
+				return Java.Lang.Object.GetObject<HttpRequest>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(intPtr2);
+			}
+		}
+
+		public static HttpRequest Post(string baseUrl, IDictionary<object, object> @params, bool encode)
+		{
+			Java.Lang.String baseUrl2 = ((baseUrl != null) ? new Java.Lang.String(baseUrl) : null);
+			HttpRequest result = Post((Java.Lang.ICharSequence)baseUrl2, @params, encode);
+			Java.Lang.Object obj = baseUrl2;
+			if (obj != null)
+			{
+				obj.Dispose();
+			}
+			return result;
+		}
+
+		[Register("post", "(Ljava/net/URL;)Lio/fabric/sdk/android/services/network/HttpRequest;", "")]
+		public unsafe static HttpRequest Post(Java.Net.URL url)
+		{
+			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+			*ptr = new JniArgumentValue((object)url == null ? IntPtr.Zero : ((Java.Lang.Object)url).Handle);
+			return Java.Lang.Object.GetObject<HttpRequest>(_members.StaticMethods.InvokeObjectMethod("post.(Ljava/net/URL;)Lio/fabric/sdk/android/services/network/HttpRequest;", ptr).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		private static Delegate GetProxyAuthorization_Ljava_lang_String_Handler()
+		{
+			if (cb_proxyAuthorization_Ljava_lang_String_ == null)
+			{
+				cb_proxyAuthorization_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_ProxyAuthorization_Ljava_lang_String_);
+			}
+			return cb_proxyAuthorization_Ljava_lang_String_;
+		}
+
+		private static IntPtr n_ProxyAuthorization_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_proxyAuthorization)
+		{
+			HttpRequest @object = Java.Lang.Object.GetObject<HttpRequest>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string proxyAuthorization = JNIEnv.GetString(native_proxyAuthorization, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle(@object.ProxyAuthorization(proxyAuthorization));
+		}
+
+		[Register("proxyAuthorization", "(Ljava/lang/String;)Lio/fabric/sdk/android/services/network/HttpRequest;", "GetProxyAuthorization_Ljava_lang_String_Handler")]
+		public virtual unsafe HttpRequest ProxyAuthorization(string proxyAuthorization)
+		{
+			IntPtr intPtr = JNIEnv.NewString(proxyAuthorization);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+				*ptr = new JniArgumentValue(intPtr);
+				JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("proxyAuthorization.(Ljava/lang/String;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, ptr);
+				return Java.Lang.Object.GetObject<HttpRequest>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+			}
+		}
+
+		private static Delegate GetProxyBasic_Ljava_lang_String_Ljava_lang_String_Handler()
+		{
+			if (cb_proxyBasic_Ljava_lang_String_Ljava_lang_String_ == null)
+			{
+				cb_proxyBasic_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>)n_ProxyBasic_Ljava_lang_String_Ljava_lang_String_);
+			}
+			return cb_proxyBasic_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		private static IntPtr n_ProxyBasic_Ljava_lang_String_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_name, IntPtr native_password)
+		{
+			HttpRequest @object = Java.Lang.Object.GetObject<HttpRequest>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string name = JNIEnv.GetString(native_name, JniHandleOwnership.DoNotTransfer);
+			string password = JNIEnv.GetString(native_password, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle(@object.ProxyBasic(name, password));
+		}
+
+		[Register("proxyBasic", "(Ljava/lang/String;Ljava/lang/String;)Lio/fabric/sdk/android/services/network/HttpRequest;", "GetProxyBasic_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe HttpRequest ProxyBasic(string name, string password)
+		{
+			IntPtr intPtr = JNIEnv.NewString(name);
+			IntPtr intPtr2 = JNIEnv.NewString(password);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
+				*ptr = new JniArgumentValue(intPtr);
+				ptr[1] = new JniArgumentValue(intPtr2);
+				JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("proxyBasic.(Ljava/lang/String;Ljava/lang/String;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, ptr);
+				return Java.Lang.Object.GetObject<HttpRequest>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(intPtr2);
+			}
+		}
+
+		/// <summary>
+		/// Static and void. The host is not tied to any request instance, and the call cannot be
+		/// chained.
+		/// </summary>
+		[Register("proxyHost", "(Ljava/lang/String;)V", "")]
+		public static unsafe void ProxyHost(string host)
+		{
+			IntPtr intPtr = JNIEnv.NewString(host);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+				*ptr = new JniArgumentValue(intPtr);
+				_members.StaticMethods.InvokeVoidMethod("proxyHost.(Ljava/lang/String;)V", (JniArgumentValue*)ptr);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+			}
+		}
+
+		[Register("proxyPort", "(I)V", "")]
+		public static unsafe void ProxyPort(int port)
+		{
+			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+			*ptr = new JniArgumentValue(port);
+			_members.StaticMethods.InvokeVoidMethod("proxyPort.(I)V", ptr);
+		}
+
+		[Register("put", "(Ljava/lang/CharSequence;)Lio/fabric/sdk/android/services/network/HttpRequest;", "")]
+		public static unsafe HttpRequest Put(Java.Lang.ICharSequence url)
+		{
+			IntPtr intPtr = CharSequence.ToLocalJniHandle(url);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+				*ptr = new JniArgumentValue(intPtr);
+				JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("put.(Ljava/lang/CharSequence;)Lio/fabric/sdk/android/services/network/HttpRequest;", (JniArgumentValue*)ptr);
+				return Java.Lang.Object.GetObject<HttpRequest>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+			}
+		}
+
+		public static HttpRequest Put(string url)
+		{
+			Java.Lang.String url2 = ((url != null) ? new Java.Lang.String(url) : null);
+			HttpRequest result = Put((Java.Lang.ICharSequence)url2);
+			Java.Lang.Object obj = url2;
+			if (obj != null)
+			{
+				obj.Dispose();
+			}
+			return result;
+		}
+
+		[Register("put", "(Ljava/lang/CharSequence;Z[Ljava/lang/Object;)Lio/fabric/sdk/android/services/network/HttpRequest;", "")]
+		public static unsafe HttpRequest Put(Java.Lang.ICharSequence baseUrl, bool encode, params Java.Lang.Object[] @params)
+		{
+			IntPtr intPtr = CharSequence.ToLocalJniHandle(baseUrl);
+			IntPtr intPtr2 = JNIEnv.NewArray(@params);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
+				*ptr = new JniArgumentValue(intPtr);
+				ptr[1] = new JniArgumentValue(encode);
+				ptr[2] = new JniArgumentValue(intPtr2);
+				JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("put.(Ljava/lang/CharSequence;Z[Ljava/lang/Object;)Lio/fabric/sdk/android/services/network/HttpRequest;", (JniArgumentValue*)ptr);
+				return Java.Lang.Object.GetObject<HttpRequest>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+				if (@params != null)
+				{
+					JNIEnv.CopyArray(intPtr2, @params);
+					JNIEnv.DeleteLocalRef(intPtr2);
+				}
+			}
+		}
+
+		public static HttpRequest Put(string baseUrl, bool encode, params Java.Lang.Object[] @params)
+		{
+			Java.Lang.String baseUrl2 = ((baseUrl != null) ? new Java.Lang.String(baseUrl) : null);
+			HttpRequest result = Put((Java.Lang.ICharSequence)baseUrl2, encode, @params);
+			Java.Lang.Object obj = baseUrl2;
+			if (obj != null)
+			{
+				obj.Dispose();
+			}
+			return result;
+		}
+
+		[Register("put", "(Ljava/lang/CharSequence;Ljava/util/Map;Z)Lio/fabric/sdk/android/services/network/HttpRequest;", "")]
+		public static unsafe HttpRequest Put(Java.Lang.ICharSequence baseUrl, IDictionary<object, object> @params, bool encode)
+		{
+			IntPtr intPtr = CharSequence.ToLocalJniHandle(baseUrl);
+			IntPtr intPtr2 = JavaDictionary<object, object>.ToLocalJniHandle(@params);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
+				*ptr = new JniArgumentValue(intPtr);
+				ptr[1] = new JniArgumentValue(intPtr2);
+				ptr[2] = new JniArgumentValue(encode);
+				JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("put.(Ljava/lang/CharSequence;Ljava/util/Map;Z)Lio/fabric/sdk/android/services/network/HttpRequest;", (JniArgumentValue*)ptr);
+				return Java.Lang.Object.GetObject<HttpRequest>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(intPtr2);
+			}
+		}
+
+		public static HttpRequest Put(string baseUrl, IDictionary<object, object> @params, bool encode)
+		{
+			Java.Lang.String baseUrl2 = ((baseUrl != null) ? new Java.Lang.String(baseUrl) : null);
+			HttpRequest result = Put((Java.Lang.ICharSequence)baseUrl2, @params, encode);
+			Java.Lang.Object obj = baseUrl2;
+			if (obj != null)
+			{
+				obj.Dispose();
+			}
+			return result;
+		}
+
+		[Register("put", "(Ljava/net/URL;)Lio/fabric/sdk/android/services/network/HttpRequest;", "")]
+		public unsafe static HttpRequest Put(Java.Net.URL url)
+		{
+			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+			*ptr = new JniArgumentValue((object)url == null ? IntPtr.Zero : ((Java.Lang.Object)url).Handle);
+			return Java.Lang.Object.GetObject<HttpRequest>(_members.StaticMethods.InvokeObjectMethod("put.(Ljava/net/URL;)Lio/fabric/sdk/android/services/network/HttpRequest;", ptr).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		private static Delegate GetReadTimeout_IHandler()
+		{
+			if (cb_readTimeout_I == null)
+			{
+				cb_readTimeout_I = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, int, IntPtr>)n_ReadTimeout_I);
+			}
+			return cb_readTimeout_I;
+		}
+
+		private static IntPtr n_ReadTimeout_I(IntPtr jnienv, IntPtr native__this, int timeout)
+		{
+			// Unwraps the Java instance without taking ownership, calls the managed ReadTimeout,
+			// and returns the result as a new local reference.
+			return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<HttpRequest>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).ReadTimeout(timeout));
+		}
+
+		[Register("readTimeout", "(I)Lio/fabric/sdk/android/services/network/HttpRequest;", "GetReadTimeout_IHandler")]
+		public virtual unsafe HttpRequest ReadTimeout(int timeout)
+		{
+			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+			*ptr = new JniArgumentValue(timeout);
+			return Java.Lang.Object.GetObject<HttpRequest>(_members.InstanceMethods.InvokeVirtualObjectMethod("readTimeout.(I)Lio/fabric/sdk/android/services/network/HttpRequest;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		private static Delegate GetReaderHandler()
+		{
+			if (cb_reader == null)
+			{
+				cb_reader = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr>)n_Reader);
+			}
+			return cb_reader;
+		}
+
+		private static IntPtr n_Reader(IntPtr jnienv, IntPtr native__this)
+		{
+			return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<HttpRequest>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).Reader());
+		}
+
+		[Register("reader", "()Ljava/io/InputStreamReader;", "GetReaderHandler")]
+		public virtual unsafe Java.IO.InputStreamReader Reader()
+		{
+			// The method takes no arguments, so no argument buffer is allocated and null is
+			// passed.
+			return Java.Lang.Object.GetObject<Java.IO.InputStreamReader>(_members.InstanceMethods.InvokeVirtualObjectMethod("reader.()Ljava/io/InputStreamReader;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		private static Delegate GetReader_Ljava_lang_String_Handler()
+		{
+			if (cb_reader_Ljava_lang_String_ == null)
+			{
+				cb_reader_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_Reader_Ljava_lang_String_);
+			}
+			return cb_reader_Ljava_lang_String_;
+		}
+
+		private static IntPtr n_Reader_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_charset)
+		{
+			HttpRequest @object = Java.Lang.Object.GetObject<HttpRequest>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string charset = JNIEnv.GetString(native_charset, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle(@object.Reader(charset));
+		}
+
+		[Register("reader", "(Ljava/lang/String;)Ljava/io/InputStreamReader;", "GetReader_Ljava_lang_String_Handler")]
+		public virtual unsafe Java.IO.InputStreamReader Reader(string charset)
+		{
+			// A null charset is passed to Java as null.
+			IntPtr intPtr = JNIEnv.NewString(charset);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+				*ptr = new JniArgumentValue(intPtr);
+				JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("reader.(Ljava/lang/String;)Ljava/io/InputStreamReader;", this, ptr);
+				return Java.Lang.Object.GetObject<Java.IO.InputStreamReader>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+			}
+		}
+
+		private static Delegate GetReceive_Ljava_io_File_Handler()
+		{
+			if (cb_receive_Ljava_io_File_ == null)
+			{
+				cb_receive_Ljava_io_File_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_Receive_Ljava_io_File_);
+			}
+			return cb_receive_Ljava_io_File_;
+		}
+
+		private static IntPtr n_Receive_Ljava_io_File_(IntPtr jnienv, IntPtr native__this, IntPtr native_file)
+		{
+			HttpRequest @object = Java.Lang.Object.GetObject<HttpRequest>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The file reference stays owned by Java and is only wrapped for the managed call.
+			Java.IO.File file = Java.Lang.Object.GetObject<Java.IO.File>(native_file, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle(@object.Receive(file));
+		}
+
+		[Register("receive", "(Ljava/io/File;)Lio/fabric/sdk/android/services/network/HttpRequest;", "GetReceive_Ljava_io_File_Handler")]
+		public virtual unsafe HttpRequest Receive(Java.IO.File file)
+		{
+			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+			*ptr = new JniArgumentValue((object)file == null ? IntPtr.Zero : ((Java.Lang.Object)file).Handle);
+			return Java.Lang.Object.GetObject<HttpRequest>(_members.InstanceMethods.InvokeVirtualObjectMethod("receive.(Ljava/io/File;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		private static Delegate GetReceive_Ljava_io_OutputStream_Handler()
+		{
+			if (cb_receive_Ljava_io_OutputStream_ == null)
+			{
+				cb_receive_Ljava_io_OutputStream_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_Receive_Ljava_io_OutputStream_);
+			}
+			return cb_receive_Ljava_io_OutputStream_;
+		}
+
+		private static IntPtr n_Receive_Ljava_io_OutputStream_(IntPtr jnienv, IntPtr native__this, IntPtr native_output)
+		{
+			HttpRequest @object = Java.Lang.Object.GetObject<HttpRequest>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The Java OutputStream is exposed as a managed Stream without taking ownership of its
+			// reference.
+			System.IO.Stream output = OutputStreamInvoker.FromJniHandle(native_output, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle(@object.Receive(output));
+		}
+
+		[Register("receive", "(Ljava/io/OutputStream;)Lio/fabric/sdk/android/services/network/HttpRequest;", "GetReceive_Ljava_io_OutputStream_Handler")]
+		public virtual unsafe HttpRequest Receive(System.IO.Stream output)
+		{
+			// Wraps the managed stream as a Java OutputStream local reference. That reference is
+			// deleted in the finally block once the call returns.
+			IntPtr intPtr = OutputStreamAdapter.ToLocalJniHandle(output);
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+				*ptr = new JniArgumentValue(intPtr);
+				JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("receive.(Ljava/io/OutputStream;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, ptr);
+				return Java.Lang.Object.GetObject<HttpRequest>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(intPtr);
+			}
+		}
+
+		private static Delegate GetReceive_Ljava_io_PrintStream_Handler()
+		{
+			if (cb_receive_Ljava_io_PrintStream_ == null)
+			{
+				cb_receive_Ljava_io_PrintStream_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_Receive_Ljava_io_PrintStream_);
+			}
+			return cb_receive_Ljava_io_PrintStream_;
+		}
+
+		private static IntPtr n_Receive_Ljava_io_PrintStream_(IntPtr jnienv, IntPtr native__this, IntPtr native_output)
+		{
+			HttpRequest @object = Java.Lang.Object.GetObject<HttpRequest>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Java.IO.PrintStream output = Java.Lang.Object.GetObject<Java.IO.PrintStream>(native_output, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle(@object.Receive(output));
+		}
+
+		[Register("receive", "(Ljava/io/PrintStream;)Lio/fabric/sdk/android/services/network/HttpRequest;", "GetReceive_Ljava_io_PrintStream_Handler")]
+		public virtual unsafe HttpRequest Receive(Java.IO.PrintStream output)
+		{
+			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+			*ptr = new JniArgumentValue((object)output == null ? IntPtr.Zero : ((Java.Lang.Object)output).Handle);
+			return Java.Lang.Object.GetObject<HttpRequest>(_members.InstanceMethods.InvokeVirtualObjectMethod("receive.(Ljava/io/PrintStream;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		private static Delegate GetReceive_Ljava_io_Writer_Handler()
+		{
+			if (cb_receive_Ljava_io_Writer_ == null)
+			{
+				// Cached the same way as the other handlers, so every registration gets the same
+				// delegate instance.
+				cb_receive_Ljava_io_Writer_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_Receive_Ljava_io_Writer_);
+			}
+			return cb_receive_Ljava_io_Writer_;
+		}
+	}
+}
