@@ -1,0 +1,18 @@
+// Does the host's part: starts the stand-in runtime, registers the Java members it needs, runs the jobs.
+using System;
+using Android.Runtime;
+
+JavaRuntime.Start ();
+JavaRuntime.Register ("com/crashlytics/android/beta/BuildConfig", "<init>", "()V", call => {
+	call.Target.Fields ["created"] = true;
+	return null;
+});
+
+// 002: a Java BuildConfig, handed to managed code, surfaces as Crashlytics.Beta.BuildConfig.
+var javaObject = JavaRuntime.New ("com/crashlytics/android/beta/BuildConfig");
+var peer = Java.Lang.Object.GetObject<Java.Lang.Object> (JavaRuntime.NewLocalRef (javaObject), JniHandleOwnership.TransferLocalRef);
+Console.WriteLine ($"002: {javaObject.ClassName} -> {peer.GetType ().FullName}, version {Crashlytics.Beta.BuildConfig.VersionName}");
+using var config = new Crashlytics.Beta.BuildConfig ();
+Console.WriteLine ($"002: new BuildConfig () -> Java {config}; Java constructor ran: {JavaRuntime.Deref (config.Handle).Fields.ContainsKey ("created")}");
+foreach (var call in JavaRuntime.Calls)
+	Console.WriteLine ("  java call: " + call);

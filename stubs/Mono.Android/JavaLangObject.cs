@@ -1,0 +1,89 @@
+// Stand-in for Mono.Android's Java.Lang.Object: the managed peer of a Java object.
+using System;
+using System.Linq;
+using System.Reflection;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
+	public partial class Object : IJavaPeerable, IDisposable
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
+
+		public Object (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle != IntPtr.Zero)
+				SetHandle (handle, transfer);
+		}
+
+		/// <summary>A managed subclass gets a new Java object of its own class.</summary>
+		public Object ()
+		{
+			SetHandle (JNIEnv.StartCreateInstance (JniNameOf (GetType ()), "()V"), JniHandleOwnership.TransferLocalRef);
+		}
+
+		internal static string JniNameOf (Type type) => type.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? "mono/" + type.FullName.Replace ('.', '/').Replace ('+', '_');
+
+		public IntPtr Handle { get; private set; }
+		internal JavaInstance Instance => JavaRuntime.Deref (Handle);
+
+		public virtual JniPeerMembers JniPeerMembers => _members;
+		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected virtual Type ThresholdType => typeof (Object);
+
+		/// <summary>Takes a global reference to the object and binds this peer to it; a transferred reference is released.</summary>
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			var instance = JavaRuntime.Deref (value);
+			Handle = JNIEnv.NewGlobalRef (value);
+			JNIEnv.Release (value, transfer);
+			instance.Peer = new WeakReference<Object> (this);
+		}
+
+		public void Dispose ()
+		{
+			Dispose (true);
+			GC.SuppressFinalize (this);
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
+			if (Handle == IntPtr.Zero)
+				return;
+			JNIEnv.DeleteGlobalRef (Handle);
+			Handle = IntPtr.Zero;
+		}
+
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => GetObject<T> (handle, transfer);
+
+		/// <summary>The peer bound to the handle's object, or a new one of the type mapped from its Java class.</summary>
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+		{
+			var instance = JavaRuntime.Deref (handle);
+			if (instance == null)
+				return null;
+			try {
+				if (instance.Peer != null && instance.Peer.TryGetTarget (out var peer) && peer.Handle != IntPtr.Zero)
+					return (T) (object) peer;
+				var type = JavaRuntime.Hierarchy (instance.ClassName).Select (TypeManager.GetJavaToManagedType).FirstOrDefault (t => t != null && typeof (T).IsAssignableFrom (t) && !t.IsAbstract) ?? Fallback (typeof (T));
+				return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			} finally {
+				JNIEnv.Release (handle, transfer);
+			}
+		}
+
+		/// <summary>An interface or abstract class is wrapped by its invoker.</summary>
+		static Type Fallback (Type type)
+		{
+			if (type.IsInterface) {
+				var name = type.GetCustomAttribute<RegisterAttribute> ()?.Connector;
+				return type.Assembly.GetType (name ?? type.FullName + "Invoker", true);
+			}
+			return type.IsAbstract ? type.Assembly.GetType (type.FullName + "Invoker", true) : type;
+		}
+
+		public override string ToString () => JavaRuntime.Deref (Handle)?.ToString () ?? base.ToString ();
+	}
+}
