@@ -970,7 +970,7 @@ namespace Fabric.Services.Common
             }
 
             [global::Android.Runtime.Register ("values", "()[Lio/fabric/sdk/android/services/common/CommonUtils$Architecture;", "")]
-            public static unsafe Fabric.Services.Common.CommonUtils.Architecture[] Values ()
+            public static unsafe global::Fabric.Services.Common.CommonUtils.Architecture[] Values ()
             {
                 const string __id = "values.()[Lio/fabric/sdk/android/services/common/CommonUtils$Architecture;";
                 // Each call returns a new managed array copied from the Java one, so changing it

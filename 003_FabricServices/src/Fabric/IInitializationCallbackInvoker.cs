@@ -32,7 +32,7 @@ namespace Fabric
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static Fabric.IInitializationCallback GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Fabric.IInitializationCallback GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return Java.Lang.Object.GetObject<Fabric.IInitializationCallback> (handle, transfer);
 		}

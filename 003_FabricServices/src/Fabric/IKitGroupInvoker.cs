@@ -29,7 +29,7 @@ namespace Fabric
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static Fabric.IKitGroup GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Fabric.IKitGroup GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return Java.Lang.Object.GetObject<Fabric.IKitGroup> (handle, transfer);
 		}
@@ -82,7 +82,7 @@ namespace Fabric
 #pragma warning restore 0169
 
 		IntPtr id_getKits;
-		public global::System.Collections.Generic.ICollection<Fabric.Kit> Kits {
+		public global::System.Collections.Generic.ICollection<global::Fabric.Kit> Kits {
 			get {
 				if (id_getKits == IntPtr.Zero)
 					id_getKits = JNIEnv.GetMethodID (class_ref, "getKits", "()Ljava/util/Collection;");

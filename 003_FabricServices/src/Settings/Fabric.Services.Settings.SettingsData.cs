@@ -12,6 +12,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Fabric.Services.Settings {
+	using Fabric = global::Fabric;
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsData']"
 	[global::Android.Runtime.Register ("io/fabric/sdk/android/services/settings/SettingsData", DoNotGenerateAcw=true)]
 	public class SettingsData : global::Java.Lang.Object {

@@ -66,3 +66,12 @@ namespace Android.App
 		}
 	}
 }
+
+namespace Android.Views
+{
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public partial class View : Java.Lang.Object
+	{
+		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
