@@ -197,7 +197,7 @@ namespace Android.Runtime
 
 namespace Java.Interop
 {
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor, AllowMultiple = false)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, AllowMultiple = false)]
 	public sealed class JavaTypeParametersAttribute : Attribute
 	{
 		public JavaTypeParametersAttribute (string[] typeParameters) { TypeParameters = typeParameters; }
