@@ -16,3 +16,6 @@ using var config = new Crashlytics.Beta.BuildConfig ();
 Console.WriteLine ($"002: new BuildConfig () -> Java {config}; Java constructor ran: {JavaRuntime.Deref (config.Handle).Fields.ContainsKey ("created")}");
 foreach (var call in JavaRuntime.Calls)
 	Console.WriteLine ("  java call: " + call);
+
+// 001: Events() wrappers over a view, a dialog, an audio effect and the runtime's unhandled exceptions.
+AndroidEvents.Run ();
