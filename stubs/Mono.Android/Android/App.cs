@@ -10,7 +10,6 @@ namespace Android.App
 	[Register ("android/app/ActionBar", DoNotGenerateAcw = true)]
 	public partial class ActionBar : Java.Lang.Object
 	{
-		public ActionBar () { }
 		public ActionBar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<MenuVisibilityEventArgs> MenuVisibility;
@@ -21,7 +20,6 @@ namespace Android.App
 		[Register ("android/app/ActionBar$Tab", DoNotGenerateAcw = true)]
 		public partial class Tab : Java.Lang.Object
 		{
-			public Tab () { }
 			public Tab (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 			public event EventHandler<TabEventArgs> TabReselected;
@@ -51,7 +49,6 @@ namespace Android.App
 		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
 		public partial class Builder : Java.Lang.Object
 		{
-			public Builder () { }
 			public Builder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 			public event EventHandler CancelEvent;
@@ -76,7 +73,6 @@ namespace Android.App
 	[Register ("android/app/FragmentBreadCrumbs", DoNotGenerateAcw = true)]
 	public partial class FragmentBreadCrumbs : ViewGroup
 	{
-		public FragmentBreadCrumbs () { }
 		public FragmentBreadCrumbs (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<BreadCrumbClickEventArgs> BreadCrumbClick;
@@ -87,7 +83,6 @@ namespace Android.App
 	[Register ("android/app/FragmentManager", DoNotGenerateAcw = true)]
 	public partial class FragmentManager : Java.Lang.Object
 	{
-		public FragmentManager () { }
 		public FragmentManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler BackStackChanged;
@@ -96,7 +91,6 @@ namespace Android.App
 	[Register ("android/app/MediaRouteActionProvider", DoNotGenerateAcw = true)]
 	public partial class MediaRouteActionProvider : ActionProvider
 	{
-		public MediaRouteActionProvider () { }
 		public MediaRouteActionProvider (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler ExtendedSettingsClick;
@@ -105,7 +99,6 @@ namespace Android.App
 	[Register ("android/app/MediaRouteButton", DoNotGenerateAcw = true)]
 	public partial class MediaRouteButton : View
 	{
-		public MediaRouteButton () { }
 		public MediaRouteButton (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler ExtendedSettingsClick;
@@ -114,7 +107,6 @@ namespace Android.App
 	[Register ("android/app/SearchManager", DoNotGenerateAcw = true)]
 	public partial class SearchManager : Java.Lang.Object
 	{
-		public SearchManager () { }
 		public SearchManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler CancelEvent;
@@ -124,7 +116,6 @@ namespace Android.App
 	[Register ("android/app/UiAutomation", DoNotGenerateAcw = true)]
 	public partial class UiAutomation : Java.Lang.Object
 	{
-		public UiAutomation () { }
 		public UiAutomation (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<AccessibilityEventEventArgs> AccessibilityEvent;

@@ -10,13 +10,11 @@ namespace Android.Content
 	{
 		public DialogKeyEventArgs (int keyCode) { KeyCode = keyCode; }
 		public int KeyCode { get; }
-		public bool Handled { get; set; }
 	}
 
 	[Register ("android/content/ClipboardManager", DoNotGenerateAcw = true)]
 	public partial class ClipboardManager : Java.Lang.Object
 	{
-		public ClipboardManager () { }
 		public ClipboardManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler PrimaryClipChanged;

@@ -9,7 +9,6 @@ namespace Android.Drm
 	[Register ("android/drm/DrmManagerClient", DoNotGenerateAcw = true)]
 	public partial class DrmManagerClient : Java.Lang.Object
 	{
-		public DrmManagerClient () { }
 		public DrmManagerClient (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<ErrorEventArgs> Error;

@@ -9,7 +9,6 @@ namespace Android.Gestures
 	[Register ("android/gesture/GestureOverlayView", DoNotGenerateAcw = true)]
 	public partial class GestureOverlayView : Android.Widget.FrameLayout
 	{
-		public GestureOverlayView () { }
 		public GestureOverlayView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<GestureCancelledEventArgs> GestureCancelled;

@@ -9,7 +9,6 @@ namespace Android.Graphics
 	[Register ("android/graphics/ImageDecoder", DoNotGenerateAcw = true)]
 	public partial class ImageDecoder : Java.Lang.Object
 	{
-		public ImageDecoder () { }
 		public ImageDecoder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<PartialImageEventArgs> PartialImage;
@@ -20,7 +19,6 @@ namespace Android.Graphics
 	[Register ("android/graphics/SurfaceTexture", DoNotGenerateAcw = true)]
 	public partial class SurfaceTexture : Java.Lang.Object
 	{
-		public SurfaceTexture () { }
 		public SurfaceTexture (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<FrameAvailableEventArgs> FrameAvailable;

@@ -9,7 +9,6 @@ namespace Android.Hardware
 	[Register ("android/hardware/Camera", DoNotGenerateAcw = true)]
 	public partial class Camera : Java.Lang.Object
 	{
-		public Camera () { }
 		public Camera (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<FaceDetectionEventArgs> FaceDetection;

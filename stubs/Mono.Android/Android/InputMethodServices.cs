@@ -9,7 +9,6 @@ namespace Android.InputMethodServices
 	[Register ("android/inputmethodservice/KeyboardView", DoNotGenerateAcw = true)]
 	public partial class KeyboardView : Android.Views.View
 	{
-		public KeyboardView () { }
 		public KeyboardView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<KeyEventArgs> Key;

@@ -13,7 +13,6 @@ namespace Javax.Xml.Transform
 	[Register ("javax/xml/transform/Transformer", DoNotGenerateAcw = true)]
 	public partial class Transformer : Java.Lang.Object
 	{
-		public Transformer () { }
 		public Transformer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<ErrorEventArgs> Error;
@@ -24,7 +23,6 @@ namespace Javax.Xml.Transform
 	[Register ("javax/xml/transform/TransformerFactory", DoNotGenerateAcw = true)]
 	public partial class TransformerFactory : Java.Lang.Object
 	{
-		public TransformerFactory () { }
 		public TransformerFactory (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<ErrorEventArgs> Error;

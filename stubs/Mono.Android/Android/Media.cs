@@ -9,7 +9,6 @@ namespace Android.Media
 	[Register ("android/media/MediaPlayer", DoNotGenerateAcw = true)]
 	public partial class MediaPlayer : Java.Lang.Object
 	{
-		public MediaPlayer () { }
 		public MediaPlayer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public class ErrorEventArgs : EventArgs { }
@@ -55,7 +54,6 @@ namespace Android.Media.Audiofx
 	[Register ("android/media/audiofx/Virtualizer", DoNotGenerateAcw = true)]
 	public partial class Virtualizer : AudioEffect
 	{
-		public Virtualizer () { }
 		public Virtualizer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<ParameterChangeEventArgs> Parameter;

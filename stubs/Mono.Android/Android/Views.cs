@@ -36,12 +36,7 @@ namespace Android.Views
 		}
 		public class GenericMotionEventArgs : EventArgs { }
 		public class HoverEventArgs : EventArgs { }
-		public class KeyEventArgs : EventArgs
-		{
-			public KeyEventArgs (int keyCode) { KeyCode = keyCode; }
-			public int KeyCode { get; }
-			public bool Handled { get; set; }
-		}
+		public class KeyEventArgs : EventArgs { }
 		public class LayoutChangeEventArgs : EventArgs { }
 		public class LongClickEventArgs : EventArgs { }
 		public class ScrollChangeEventArgs : EventArgs { }
@@ -67,14 +62,12 @@ namespace Android.Views
 	[Register ("android/view/SurfaceView", DoNotGenerateAcw = true)]
 	public partial class SurfaceView : View
 	{
-		public SurfaceView () { }
 		public SurfaceView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/view/ActionProvider", DoNotGenerateAcw = true)]
 	public partial class ActionProvider : Java.Lang.Object
 	{
-		public ActionProvider () { }
 		public ActionProvider (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

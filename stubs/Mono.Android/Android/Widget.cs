@@ -30,14 +30,12 @@ namespace Android.Widget
 	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
 	public partial class EditText : TextView
 	{
-		public EditText () { }
 		public EditText (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/widget/AutoCompleteTextView", DoNotGenerateAcw = true)]
 	public partial class AutoCompleteTextView : EditText
 	{
-		public AutoCompleteTextView () { }
 		public AutoCompleteTextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler Dismiss;
@@ -50,14 +48,12 @@ namespace Android.Widget
 	[Register ("android/widget/Button", DoNotGenerateAcw = true)]
 	public partial class Button : TextView
 	{
-		public Button () { }
 		public Button (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/widget/CompoundButton", DoNotGenerateAcw = true)]
 	public partial class CompoundButton : Button
 	{
-		public CompoundButton () { }
 		public CompoundButton (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
@@ -68,7 +64,6 @@ namespace Android.Widget
 	[Register ("android/widget/Chronometer", DoNotGenerateAcw = true)]
 	public partial class Chronometer : TextView
 	{
-		public Chronometer () { }
 		public Chronometer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler ChronometerTick;
@@ -77,21 +72,18 @@ namespace Android.Widget
 	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
 	public partial class FrameLayout : ViewGroup
 	{
-		public FrameLayout () { }
 		public FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
 	public partial class LinearLayout : ViewGroup
 	{
-		public LinearLayout () { }
 		public LinearLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
 	public partial class AdapterView : ViewGroup
 	{
-		public AdapterView () { }
 		public AdapterView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<ItemClickEventArgs> ItemClick;
@@ -109,7 +101,6 @@ namespace Android.Widget
 	[Register ("android/widget/AbsListView", DoNotGenerateAcw = true)]
 	public partial class AbsListView : AdapterView
 	{
-		public AbsListView () { }
 		public AbsListView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<RecyclerEventArgs> Recycler;
@@ -124,14 +115,12 @@ namespace Android.Widget
 	[Register ("android/widget/ListView", DoNotGenerateAcw = true)]
 	public partial class ListView : AbsListView
 	{
-		public ListView () { }
 		public ListView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/widget/ExpandableListView", DoNotGenerateAcw = true)]
 	public partial class ExpandableListView : ListView
 	{
-		public ExpandableListView () { }
 		public ExpandableListView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<ChildClickEventArgs> ChildClick;
@@ -148,7 +137,6 @@ namespace Android.Widget
 	[Register ("android/widget/ActionMenuView", DoNotGenerateAcw = true)]
 	public partial class ActionMenuView : LinearLayout
 	{
-		public ActionMenuView () { }
 		public ActionMenuView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<MenuItemClickEventArgs> MenuItemClick;
@@ -159,7 +147,6 @@ namespace Android.Widget
 	[Register ("android/widget/CalendarView", DoNotGenerateAcw = true)]
 	public partial class CalendarView : FrameLayout
 	{
-		public CalendarView () { }
 		public CalendarView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<DateChangeEventArgs> DateChange;
@@ -170,7 +157,6 @@ namespace Android.Widget
 	[Register ("android/widget/DatePicker", DoNotGenerateAcw = true)]
 	public partial class DatePicker : FrameLayout
 	{
-		public DatePicker () { }
 		public DatePicker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<DateChangedEventArgs> DateChanged;
@@ -181,7 +167,6 @@ namespace Android.Widget
 	[Register ("android/widget/MediaController", DoNotGenerateAcw = true)]
 	public partial class MediaController : FrameLayout
 	{
-		public MediaController () { }
 		public MediaController (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler NextClick;
@@ -191,7 +176,6 @@ namespace Android.Widget
 	[Register ("android/widget/NumberPicker", DoNotGenerateAcw = true)]
 	public partial class NumberPicker : LinearLayout
 	{
-		public NumberPicker () { }
 		public NumberPicker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<ScrollEventArgs> Scroll;
@@ -204,7 +188,6 @@ namespace Android.Widget
 	[Register ("android/widget/RadioGroup", DoNotGenerateAcw = true)]
 	public partial class RadioGroup : LinearLayout
 	{
-		public RadioGroup () { }
 		public RadioGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
@@ -215,21 +198,18 @@ namespace Android.Widget
 	[Register ("android/widget/ProgressBar", DoNotGenerateAcw = true)]
 	public partial class ProgressBar : View
 	{
-		public ProgressBar () { }
 		public ProgressBar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/widget/AbsSeekBar", DoNotGenerateAcw = true)]
 	public partial class AbsSeekBar : ProgressBar
 	{
-		public AbsSeekBar () { }
 		public AbsSeekBar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/widget/RatingBar", DoNotGenerateAcw = true)]
 	public partial class RatingBar : AbsSeekBar
 	{
-		public RatingBar () { }
 		public RatingBar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<RatingBarChangeEventArgs> RatingBarChange;
@@ -240,7 +220,6 @@ namespace Android.Widget
 	[Register ("android/widget/SeekBar", DoNotGenerateAcw = true)]
 	public partial class SeekBar : AbsSeekBar
 	{
-		public SeekBar () { }
 		public SeekBar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
@@ -255,7 +234,6 @@ namespace Android.Widget
 	[Register ("android/widget/SearchView", DoNotGenerateAcw = true)]
 	public partial class SearchView : LinearLayout
 	{
-		public SearchView () { }
 		public SearchView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<CloseEventArgs> Close;
@@ -276,7 +254,6 @@ namespace Android.Widget
 	[Register ("android/widget/SlidingDrawer", DoNotGenerateAcw = true)]
 	public partial class SlidingDrawer : ViewGroup
 	{
-		public SlidingDrawer () { }
 		public SlidingDrawer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler DrawerClose;
@@ -288,7 +265,6 @@ namespace Android.Widget
 	[Register ("android/widget/TabHost", DoNotGenerateAcw = true)]
 	public partial class TabHost : FrameLayout
 	{
-		public TabHost () { }
 		public TabHost (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<TabChangedEventArgs> TabChanged;
@@ -299,7 +275,6 @@ namespace Android.Widget
 	[Register ("android/widget/TimePicker", DoNotGenerateAcw = true)]
 	public partial class TimePicker : FrameLayout
 	{
-		public TimePicker () { }
 		public TimePicker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<TimeChangedEventArgs> TimeChanged;
@@ -322,7 +297,6 @@ namespace Android.Widget
 	[Register ("android/widget/VideoView", DoNotGenerateAcw = true)]
 	public partial class VideoView : SurfaceView
 	{
-		public VideoView () { }
 		public VideoView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler Completion;
@@ -334,7 +308,6 @@ namespace Android.Widget
 	[Register ("android/widget/ZoomControls", DoNotGenerateAcw = true)]
 	public partial class ZoomControls : LinearLayout
 	{
-		public ZoomControls () { }
 		public ZoomControls (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler ZoomInClick;
@@ -344,7 +317,6 @@ namespace Android.Widget
 	[Register ("android/widget/ListPopupWindow", DoNotGenerateAcw = true)]
 	public partial class ListPopupWindow : Java.Lang.Object
 	{
-		public ListPopupWindow () { }
 		public ListPopupWindow (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler DismissEvent;
@@ -356,7 +328,6 @@ namespace Android.Widget
 	[Register ("android/widget/PopupMenu", DoNotGenerateAcw = true)]
 	public partial class PopupMenu : Java.Lang.Object
 	{
-		public PopupMenu () { }
 		public PopupMenu (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<DismissEventArgs> DismissEvent;
@@ -369,7 +340,6 @@ namespace Android.Widget
 	[Register ("android/widget/PopupWindow", DoNotGenerateAcw = true)]
 	public partial class PopupWindow : Java.Lang.Object
 	{
-		public PopupWindow () { }
 		public PopupWindow (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler DismissEvent;
@@ -379,7 +349,6 @@ namespace Android.Widget
 	[Register ("android/widget/ShareActionProvider", DoNotGenerateAcw = true)]
 	public partial class ShareActionProvider : ActionProvider
 	{
-		public ShareActionProvider () { }
 		public ShareActionProvider (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<ShareTargetSelectedEventArgs> ShareTargetSelected;
@@ -390,7 +359,6 @@ namespace Android.Widget
 	[Register ("android/widget/ZoomButtonsController", DoNotGenerateAcw = true)]
 	public partial class ZoomButtonsController : Java.Lang.Object
 	{
-		public ZoomButtonsController () { }
 		public ZoomButtonsController (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public event EventHandler<VisibilityChangedEventArgs> VisibilityChanged;
