@@ -52,16 +52,26 @@ namespace Android.Runtime
 
 		static IntPtr Local (object value) => JavaRuntime.NewLocalRef (JavaRuntime.ToJava (value) as JavaInstance);
 
-		public static void CallVoidMethod (IntPtr self, IntPtr id, JValue* args = null) => Call (self, id, args);
-		public static IntPtr CallObjectMethod (IntPtr self, IntPtr id, JValue* args = null) => Local (Call (self, id, args));
-		public static bool CallBooleanMethod (IntPtr self, IntPtr id, JValue* args = null) => (bool) Call (self, id, args);
-		public static int CallIntMethod (IntPtr self, IntPtr id, JValue* args = null) => Convert.ToInt32 (Call (self, id, args));
-		public static long CallLongMethod (IntPtr self, IntPtr id, JValue* args = null) => Convert.ToInt64 (Call (self, id, args));
-		public static void CallNonvirtualVoidMethod (IntPtr self, IntPtr klass, IntPtr id, JValue* args = null) => Call (self, id, args);
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr self, IntPtr klass, IntPtr id, JValue* args = null) => Local (Call (self, id, args));
-		public static bool CallNonvirtualBooleanMethod (IntPtr self, IntPtr klass, IntPtr id, JValue* args = null) => (bool) Call (self, id, args);
-		public static int CallNonvirtualIntMethod (IntPtr self, IntPtr klass, IntPtr id, JValue* args = null) => Convert.ToInt32 (Call (self, id, args));
-		public static long CallNonvirtualLongMethod (IntPtr self, IntPtr klass, IntPtr id, JValue* args = null) => Convert.ToInt64 (Call (self, id, args));
+		public static void CallVoidMethod (IntPtr self, IntPtr id) => Call (self, id, null);
+		public static void CallVoidMethod (IntPtr self, IntPtr id, JValue* args) => Call (self, id, args);
+		public static IntPtr CallObjectMethod (IntPtr self, IntPtr id) => Local (Call (self, id, null));
+		public static IntPtr CallObjectMethod (IntPtr self, IntPtr id, JValue* args) => Local (Call (self, id, args));
+		public static bool CallBooleanMethod (IntPtr self, IntPtr id) => (bool) Call (self, id, null);
+		public static bool CallBooleanMethod (IntPtr self, IntPtr id, JValue* args) => (bool) Call (self, id, args);
+		public static int CallIntMethod (IntPtr self, IntPtr id) => Convert.ToInt32 (Call (self, id, null));
+		public static int CallIntMethod (IntPtr self, IntPtr id, JValue* args) => Convert.ToInt32 (Call (self, id, args));
+		public static long CallLongMethod (IntPtr self, IntPtr id) => Convert.ToInt64 (Call (self, id, null));
+		public static long CallLongMethod (IntPtr self, IntPtr id, JValue* args) => Convert.ToInt64 (Call (self, id, args));
+		public static void CallNonvirtualVoidMethod (IntPtr self, IntPtr klass, IntPtr id) => Call (self, id, null);
+		public static void CallNonvirtualVoidMethod (IntPtr self, IntPtr klass, IntPtr id, JValue* args) => Call (self, id, args);
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr self, IntPtr klass, IntPtr id) => Local (Call (self, id, null));
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr self, IntPtr klass, IntPtr id, JValue* args) => Local (Call (self, id, args));
+		public static bool CallNonvirtualBooleanMethod (IntPtr self, IntPtr klass, IntPtr id) => (bool) Call (self, id, null);
+		public static bool CallNonvirtualBooleanMethod (IntPtr self, IntPtr klass, IntPtr id, JValue* args) => (bool) Call (self, id, args);
+		public static int CallNonvirtualIntMethod (IntPtr self, IntPtr klass, IntPtr id) => Convert.ToInt32 (Call (self, id, null));
+		public static int CallNonvirtualIntMethod (IntPtr self, IntPtr klass, IntPtr id, JValue* args) => Convert.ToInt32 (Call (self, id, args));
+		public static long CallNonvirtualLongMethod (IntPtr self, IntPtr klass, IntPtr id) => Convert.ToInt64 (Call (self, id, null));
+		public static long CallNonvirtualLongMethod (IntPtr self, IntPtr klass, IntPtr id, JValue* args) => Convert.ToInt64 (Call (self, id, args));
 
 		public static IntPtr GetObjectField (IntPtr self, IntPtr id)
 			=> Local (JavaRuntime.Deref (self).Fields.TryGetValue (Member (id).name, out var v) ? v : null);

@@ -37,6 +37,7 @@ namespace Java.Interop
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
+		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 
 		internal unsafe static object[] Read (string signature, JniArgumentValue* args)
 		{
@@ -189,5 +190,12 @@ namespace Java.Interop
 		public bool GetBooleanValue (string encodedMember) => (bool) Get (encodedMember);
 		public int GetInt32Value (string encodedMember) => (int) Get (encodedMember);
 		public long GetInt64Value (string encodedMember) => (long) Get (encodedMember);
+	}
+
+	public static class JavaObjectExtensions
+	{
+		/// <summary>The peer of the same Java object as the given type, checked against its Java class.</summary>
+		public static T JavaCast<T> (this IJavaObject instance) where T : class, IJavaObject
+			=> instance == null ? null : instance as T ?? Java.Lang.Object.GetObject<T> (instance.Handle, JniHandleOwnership.DoNotTransfer);
 	}
 }

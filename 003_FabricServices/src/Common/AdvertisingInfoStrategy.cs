@@ -5,6 +5,7 @@ using Java.Interop;
 
 namespace Fabric.Services.Common
 {
+	using Fabric = global::Fabric;
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.fabric.sdk.android.services.common']/interface[@name='AdvertisingInfoStrategy']"
 	[Register ("io/fabric/sdk/android/services/common/AdvertisingInfoStrategy", "", "Fabric.Services.Common.IAdvertisingInfoStrategyInvoker")]
 	public partial interface IAdvertisingInfoStrategy : IJavaObject {

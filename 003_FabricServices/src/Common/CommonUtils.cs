@@ -4,12 +4,13 @@ using Java.Interop;
 
 namespace Fabric.Services.Common
 {
+    using Fabric = global::Fabric;
     /// <summary>
     /// Binds the existing Java class CommonUtils. DoNotGenerateAcw is set so no Java wrapper class
     /// is produced, and almost every member forwards straight to a Java static.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute ("io/fabric/sdk/android/services/common/CommonUtils", DoNotGenerateAcw=true)]
-    public class CommonUtils : global::Java.Lang.Object
+    public unsafe class CommonUtils : global::Java.Lang.Object
     {
         /// <summary>
         /// Every JNI lookup in this class goes through this table, keyed by strings of the form

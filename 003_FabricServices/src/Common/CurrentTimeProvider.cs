@@ -5,6 +5,7 @@ using Java.Interop;
 
 namespace Fabric.Services.Common
 {
+	using Fabric = global::Fabric;
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.fabric.sdk.android.services.common']/interface[@name='CurrentTimeProvider']"
 	[Register ("io/fabric/sdk/android/services/common/CurrentTimeProvider", "", "Fabric.Services.Common.ICurrentTimeProviderInvoker")]
 	public partial interface ICurrentTimeProvider : IJavaObject {

@@ -6,6 +6,7 @@ using Java.Interop;
 
 namespace Fabric.Services.Common
 {
+	using Fabric = global::Fabric;
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.fabric.sdk.android.services.common']/interface[@name='DeviceIdentifierProvider']"
 	[Register ("io/fabric/sdk/android/services/common/DeviceIdentifierProvider", "", "Fabric.Services.Common.IDeviceIdentifierProviderInvoker")]
 	public partial interface IDeviceIdentifierProvider : IJavaObject {

@@ -5,6 +5,7 @@ using Java.Interop;
 
 namespace Fabric.Services.Common
 {
+	using Fabric = global::Fabric;
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.fabric.sdk.android.services.common']/class[@name='FirebaseInfo']"
 	[global::Android.Runtime.Register ("io/fabric/sdk/android/services/common/FirebaseInfo", DoNotGenerateAcw=true)]
 	public class FirebaseInfo : global::Java.Lang.Object {

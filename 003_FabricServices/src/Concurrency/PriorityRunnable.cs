@@ -5,6 +5,7 @@ using Android.Runtime;
 
 namespace Fabric.Services.Concurrency
 {
+	using Fabric = global::Fabric;
 	/// <summary>
 	/// Abstract: managed subclasses supply Run and get their own Java callable wrappers. The flag
 	/// suppresses one only for this binding type.

@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Fabric.Services.Events {
+	using Fabric = global::Fabric;
 	/// <summary>
 	/// Wraps a Java object that implements EventsManager when no managed implementation exists,
 	/// forwarding each call over JNI.

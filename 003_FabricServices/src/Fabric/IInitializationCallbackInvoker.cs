@@ -34,7 +34,7 @@ namespace Fabric
 
 		public static global::Fabric.IInitializationCallback GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return Java.Lang.Object.GetObject<Fabric.IInitializationCallback> (handle, transfer);
+			return Java.Lang.Object.GetObject<global::Fabric.IInitializationCallback> (handle, transfer);
 		}
 
 		/// <summary>

@@ -31,7 +31,7 @@ namespace Fabric
 
 		public static global::Fabric.IKitGroup GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return Java.Lang.Object.GetObject<Fabric.IKitGroup> (handle, transfer);
+			return Java.Lang.Object.GetObject<global::Fabric.IKitGroup> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -77,7 +77,7 @@ namespace Fabric
 			global::Fabric.IKitGroup __this = global::Java.Lang.Object.GetObject<global::Fabric.IKitGroup> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The managed collection is converted into a new Java local reference and returned to
 			// the Java caller, which takes ownership of it.
-			return JavaCollection<Fabric.Kit>.ToLocalJniHandle (__this.Kits);
+			return JavaCollection<global::Fabric.Kit>.ToLocalJniHandle (__this.Kits);
 		}
 #pragma warning restore 0169
 
@@ -88,7 +88,7 @@ namespace Fabric
 					id_getKits = JNIEnv.GetMethodID (class_ref, "getKits", "()Ljava/util/Collection;");
 				// Each read calls getKits again, and nothing is cached. TransferLocalRef lets the
 				// collection wrapper own and release the returned local reference.
-				return JavaCollection<Fabric.Kit>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getKits), JniHandleOwnership.TransferLocalRef);
+				return JavaCollection<global::Fabric.Kit>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getKits), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

@@ -64,7 +64,7 @@ namespace Fabric
 		{
 			// DoNotTransfer is used because the JNI caller owns these handles, so the wrappers
 			// must not release them.
-			var __this = Java.Lang.Object.GetObject<Fabric.InitializationCallbackEmpty> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = Java.Lang.Object.GetObject<global::Fabric.InitializationCallbackEmpty> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var exception = Java.Lang.Object.GetObject<Java.Lang.Exception> (native_exception, JniHandleOwnership.DoNotTransfer);
 			__this.Failure (exception);
 		}
@@ -93,7 +93,7 @@ namespace Fabric
 
 		static void n_Success_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native__object)
 		{
-			var __this = Java.Lang.Object.GetObject<Fabric.InitializationCallbackEmpty> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = Java.Lang.Object.GetObject<global::Fabric.InitializationCallbackEmpty> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var @object = Java.Lang.Object.GetObject<Java.Lang.Object> (native__object, JniHandleOwnership.DoNotTransfer);
 			__this.Success (@object);
 		}

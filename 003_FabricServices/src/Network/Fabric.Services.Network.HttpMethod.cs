@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Fabric.Services.Network {
+	using Fabric = global::Fabric;
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.fabric.sdk.android.services.network']/class[@name='HttpMethod']"
 	[global::Android.Runtime.Register ("io/fabric/sdk/android/services/network/HttpMethod", DoNotGenerateAcw=true)]
 	public sealed class HttpMethod : global::Java.Lang.Enum {

@@ -18,7 +18,6 @@ using Java.Interop;
 
 namespace Fabric.Services.Network {
 
-	[global::Android.Runtime.Register ("io/fabric/sdk/android/services/network/HttpRequest", DoNotGenerateAcw=true)]
 	public partial class HttpRequest : global::Java.Lang.Object {
 
 

@@ -5,6 +5,7 @@ using Java.Interop;
 
 namespace Fabric.Services.Network
 {
+	using Fabric = global::Fabric;
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.fabric.sdk.android.services.network']/class[@name='HttpRequest']"
 	[global::Android.Runtime.Register ("io/fabric/sdk/android/services/network/HttpRequest", DoNotGenerateAcw=true)]
 	public partial class HttpRequest : global::Java.Lang.Object {

@@ -13,6 +13,7 @@ using Java.Interop;
 
 namespace Fabric.Services.Settings
 {
+	using Fabric = global::Fabric;
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='AppRequestData']"
 	[global::Android.Runtime.Register ("io/fabric/sdk/android/services/settings/AppRequestData", DoNotGenerateAcw=true)]
 	public class AppRequestData : global::Java.Lang.Object {

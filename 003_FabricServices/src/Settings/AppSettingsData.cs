@@ -11,6 +11,7 @@ using Java.Interop;
 
 namespace Fabric.Services.Settings
 {
+	using Fabric = global::Fabric;
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='AppSettingsData']"
 	[global::Android.Runtime.Register ("io/fabric/sdk/android/services/settings/AppSettingsData", DoNotGenerateAcw=true)]
 	public class AppSettingsData : global::Java.Lang.Object {

@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Fabric.Services.Settings {
+	using Fabric = global::Fabric;
 	/// <summary>
 	/// Wraps a Java object that implements AppSpiCall but has no managed peer of its own. Calls are
 	/// forwarded to the Java method through JNI.

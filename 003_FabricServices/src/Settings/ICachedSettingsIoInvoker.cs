@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Fabric.Services.Settings {
+	using Fabric = global::Fabric;
 	/// <summary>
 	/// Wraps a Java object implementing CachedSettingsIo that has no managed peer. Both methods
 	/// forward to Java through JNI.

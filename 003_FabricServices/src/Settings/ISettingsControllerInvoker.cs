@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Fabric.Services.Settings {
+	using Fabric = global::Fabric;
 	/// <summary>
 	/// Wraps a Java SettingsController object with no managed peer. Both loadSettingsData overloads
 	/// forward to Java through JNI.

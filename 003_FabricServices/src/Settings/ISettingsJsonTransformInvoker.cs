@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Fabric.Services.Settings {
+	using Fabric = global::Fabric;
 	/// <summary>
 	/// Wraps a Java SettingsJsonTransform with no managed peer. buildFromJson and toJson forward
 	/// through JNI.

@@ -8,6 +8,7 @@ namespace Java.Lang
 	public partial class String : Object, ICharSequence
 	{
 		public String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }
 	}
 
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
