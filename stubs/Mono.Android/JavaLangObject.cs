@@ -69,6 +69,9 @@ namespace Java.Lang
 					return (T) (object) peer;
 				var type = JavaRuntime.Hierarchy (instance.ClassName).Select (TypeManager.GetJavaToManagedType).FirstOrDefault (t => t != null && typeof (T).IsAssignableFrom (t) && !t.IsAbstract) ?? Fallback (typeof (T));
 				return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			} catch (TargetInvocationException e) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e.InnerException);
+				throw;
 			} finally {
 				JNIEnv.Release (handle, transfer);
 			}
@@ -79,7 +82,7 @@ namespace Java.Lang
 		{
 			if (type.IsInterface) {
 				var name = type.GetCustomAttribute<RegisterAttribute> ()?.Connector;
-				return type.Assembly.GetType (name ?? type.FullName + "Invoker", true);
+				return type.Assembly.GetType (name?.Replace ('/', '+') ?? type.FullName + "Invoker", true);
 			}
 			return type.IsAbstract ? type.Assembly.GetType (type.FullName + "Invoker", true) : type;
 		}

@@ -254,11 +254,18 @@ namespace Android.Runtime
 				if (m is MethodInfo mi && !mi.DeclaringType.IsInterface && mi.GetBaseDefinition () == mi && mi.DeclaringType != type && !Overridden (type, mi))
 					continue;
 				var parts = r.Connector.Split (':');
-				var owner = parts.Length > 1 ? Type.GetType (parts [1], true) : (m.DeclaringType);
-				var get = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
-				return (Delegate) get.Invoke (null, null);
+				return (Delegate) Handler (parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : m.DeclaringType, parts [0]).Invoke (null, null);
 			}
 			return null;
+		}
+
+		/// <summary>The static Get…Handler method of a connector, declared by the type or one of its bases.</summary>
+		public static MethodInfo Handler (Type owner, string name)
+		{
+			MethodInfo get = null;
+			for (var t = owner; get == null && t != null; t = t.BaseType)
+				get = t.GetMethod (name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, Type.EmptyTypes);
+			return get;
 		}
 
 		static bool Overridden (Type type, MethodInfo baseMethod)

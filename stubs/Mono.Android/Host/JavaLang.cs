@@ -9,6 +9,7 @@ namespace Java.Lang
 	{
 		public String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }
+		public override string ToString () => JNIEnv.GetString (Handle, JniHandleOwnership.DoNotTransfer);
 	}
 
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]

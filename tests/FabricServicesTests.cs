@@ -1,0 +1,313 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using Android.Content;
+using Android.Runtime;
+using Fabric;
+using Fabric.Services.Cache;
+using Fabric.Services.Common;
+using Fabric.Services.Concurrency;
+using Fabric.Services.Concurrency.Internal;
+using Fabric.Services.Events;
+using Fabric.Services.Persistence;
+using Xunit;
+
+// The runtime's registered Java members are shared, so test classes run one at a time.
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
+public class FabricServicesTests
+{
+	static T Peer<T> (string className, object value = null) where T : class, IJavaObject
+		=> Java.Lang.Object.GetObject<T> (JavaRuntime.NewLocalRef (JavaRuntime.New (className, value)), JniHandleOwnership.TransferLocalRef);
+
+	static JavaCall Last (string member) => JavaRuntime.Calls.Last (c => c.Member == member);
+
+	[Fact]
+	public void FabricSetUpHandsKitsAndLoggerToJavaAndJavaLogsThroughTheManagedLogger ()
+	{
+		JavaRuntime.DefineClass ("test/Kit", "io/fabric/sdk/android/Kit");
+		var kit = Peer<Kit> ("test/Kit");
+		var logger = new RecordingLogger ();
+		JavaRuntime.Register ("io/fabric/sdk/android/Fabric$Builder", "kits", "([Lio/fabric/sdk/android/Kit;)Lio/fabric/sdk/android/Fabric$Builder;", c => c.Target);
+		JavaRuntime.Register ("io/fabric/sdk/android/Fabric$Builder", "logger", "(Lio/fabric/sdk/android/Logger;)Lio/fabric/sdk/android/Fabric$Builder;", c => c.Target);
+		JavaRuntime.Register ("io/fabric/sdk/android/Fabric$Builder", "build", "()Lio/fabric/sdk/android/Fabric;", c => JavaRuntime.New ("io/fabric/sdk/android/Fabric"));
+		JavaRuntime.Register ("io/fabric/sdk/android/Fabric", "with", "(Lio/fabric/sdk/android/Fabric;)Lio/fabric/sdk/android/Fabric;", c => c.Args [0]);
+		JavaRuntime.Register ("io/fabric/sdk/android/Fabric", "getLogger", "()Lio/fabric/sdk/android/Logger;", c => Last ("logger").Args [0]);
+
+		var fabric = Fabric.Fabric.With (new Fabric.Fabric.Builder (new Context ()).Kits (kit).Logger (logger).Build ());
+
+		Assert.IsType<Fabric.Fabric> (fabric);
+		Assert.Same (JavaRuntime.Deref (kit.Handle), ((object[]) ((JavaInstance) Last ("kits").Args [0]).Value).Single ());
+		Assert.Same (logger, Fabric.Fabric.Logger);
+		var error = Peer<Java.Lang.Throwable> ("java/lang/Throwable");
+		JavaRuntime.CallFromJava (JavaRuntime.Deref (logger.Handle), "e", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", "Fabric", "failed", error);
+		JavaRuntime.CallFromJava (JavaRuntime.Deref (logger.Handle), "setLogLevel", "(I)V", 4);
+		Assert.Equal (new [] { "E Fabric failed java/lang/Throwable" }, logger.Lines);
+		Assert.Equal (4, logger.LogLevel);
+		Assert.True ((bool) JavaRuntime.CallFromJava (JavaRuntime.Deref (logger.Handle), "isLoggable", "(Ljava/lang/String;I)Z", "Fabric", 6));
+	}
+
+	[Fact]
+	public void JavaLoggerSurfacesThroughItsInvoker ()
+	{
+		JavaRuntime.DefineClass ("test/JavaLogger", "io/fabric/sdk/android/Logger");
+		JavaRuntime.Register ("test/JavaLogger", "isLoggable", "(Ljava/lang/String;I)Z", c => c.String (0) == "Fabric" && (int) c.Args [1] > 3);
+		var logger = Peer<ILogger> ("test/JavaLogger");
+		logger.W ("Fabric", "slow");
+		Assert.Equal ("slow", Last ("w").String (1));
+		Assert.True (logger.IsLoggable ("Fabric", 5));
+		Assert.False (logger.IsLoggable ("Fabric", 2));
+		Assert.Throws<InvalidCastException> (() => Peer<ILogger> ("java/lang/Object"));
+	}
+
+	[Fact]
+	public void EmptyInitializationCallbackSurfacesAndPassesTheResultToJava ()
+	{
+		JavaRuntime.SetStaticField ("io/fabric/sdk/android/InitializationCallback", "EMPTY", JavaRuntime.New ("io/fabric/sdk/android/InitializationCallback$Empty"));
+		var empty = InitializationCallback.Empty;
+		Assert.IsType<InitializationCallbackEmpty> (empty);
+		var result = Peer<Java.Lang.Object> ("java/lang/Object");
+		empty.Success (result);
+		Assert.Same (JavaRuntime.Deref (result.Handle), Last ("success").Args [0]);
+	}
+
+	[Fact]
+	public void ApiKeyAndFirebaseInfoPassTheContextAndHandBackJavaValues ()
+	{
+		var context = new Context ();
+		JavaRuntime.Register ("io/fabric/sdk/android/services/common/ApiKey", "getApiKey", "(Landroid/content/Context;Z)Ljava/lang/String;", c => (bool) c.Args [1] ? "debug-key" : "release-key");
+		JavaRuntime.Register ("io/fabric/sdk/android/services/common/FirebaseInfo", "isFirebaseCrashlyticsEnabled", "(Landroid/content/Context;)Z", c => c.Args [0] == JavaRuntime.Deref (context.Handle));
+		Assert.Equal ("debug-key", ApiKey.GetApiKey (context, true));
+		Assert.Equal ("release-key", ApiKey.GetApiKey (context, false));
+		Assert.True (new FirebaseInfo ().IsFirebaseCrashlyticsEnabled (context));
+	}
+
+	[Fact]
+	public void CommonUtilsArchitecturesComeBackAsManagedEnums ()
+	{
+		const string arch = "io/fabric/sdk/android/services/common/CommonUtils$Architecture";
+		JavaRuntime.Register (arch, "values", "()[Lio/fabric/sdk/android/services/common/CommonUtils$Architecture;", c => new [] { JavaRuntime.New (arch), JavaRuntime.New (arch) });
+		JavaRuntime.Register ("io/fabric/sdk/android/services/common/CommonUtils", "getCpuArchitectureInt", "()I", c => 9);
+		var values = CommonUtils.Architecture.Values ();
+		Assert.Equal (2, values.Length);
+		Assert.All (values, v => Assert.IsType<CommonUtils.Architecture> (v));
+		Assert.Equal (9, CommonUtils.CpuArchitectureInt);
+	}
+
+	[Fact]
+	public void ProvidersHandBackTimeIdentifiersAndAdvertisingInfo ()
+	{
+		JavaRuntime.DefineClass ("test/Providers", "io/fabric/sdk/android/services/common/CurrentTimeProvider", "io/fabric/sdk/android/services/common/DeviceIdentifierProvider", "io/fabric/sdk/android/services/common/AdvertisingInfoStrategy");
+		var type = JavaRuntime.New ("io/fabric/sdk/android/services/common/IdManager$DeviceIdentifierType");
+		var info = JavaRuntime.New ("io/fabric/sdk/android/services/common/AdvertisingInfo");
+		JavaRuntime.Register ("test/Providers", "getCurrentTimeMillis", "()J", c => 1234L);
+		JavaRuntime.Register ("test/Providers", "getDeviceIdentifiers", "()Ljava/util/Map;", c => JavaRuntime.New ("java/util/HashMap", new List<KeyValuePair<object, object>> { new (type, JavaRuntime.ToJava ("android-id")) }));
+		JavaRuntime.Register ("test/Providers", "getAdvertisingInfo", "()Ljava/lang/Object;", c => info);
+
+		Assert.Equal (1234L, Peer<ICurrentTimeProvider> ("test/Providers").CurrentTimeMillis);
+		var ids = Peer<IDeviceIdentifierProvider> ("test/Providers").DeviceIdentifiers;
+		Assert.Equal ("android-id", ids.Single ().Value);
+		Assert.Same (type, JavaRuntime.Deref (ids.Single ().Key.Handle));
+		Assert.Same (info, JavaRuntime.Deref (Peer<IAdvertisingInfoStrategy> ("test/Providers").AdvertisingInfo.Handle));
+	}
+
+	[Fact]
+	public void BackgroundPriorityRunnableRunsTheManagedOnRunWhenJavaRunsIt ()
+	{
+		var runnable = new CountingRunnable ();
+		JavaRuntime.Register ("io/fabric/sdk/android/services/common/BackgroundPriorityRunnable", "run", "()V", c => JavaRuntime.CallFromJava (c.Target, "onRun", "()V"));
+		runnable.Run ();
+		Assert.Equal (1, runnable.Runs);
+	}
+
+	[Fact]
+	public void MemoryValueCacheAsksTheManagedLoaderThroughJava ()
+	{
+		var context = new Context ();
+		var loader = new CountingLoader ();
+		JavaRuntime.Register ("io/fabric/sdk/android/services/cache/AbstractValueCache", "get", "(Landroid/content/Context;Lio/fabric/sdk/android/services/cache/ValueLoader;)Ljava/lang/Object;",
+			c => c.Target.Fields.TryGetValue ("value", out var v) ? v : c.Target.Fields ["value"] = JavaRuntime.CallFromJava ((JavaInstance) c.Args [1], "load", "(Landroid/content/Context;)Ljava/lang/Object;", c.Args [0]));
+		var cache = new MemoryValueCache ();
+		Assert.Equal ("1", cache.Get (context, loader).ToString ());
+		Assert.Equal ("1", cache.Get (context, loader).ToString ());
+		cache.Invalidate (context);
+		Assert.Same (JavaRuntime.Deref (context.Handle), Last ("invalidate").Args [0]);
+	}
+
+	[Fact]
+	public void PriorityFutureTaskAsksManagedDependenciesThroughTheTaskConnector ()
+	{
+		const string task = "io/fabric/sdk/android/services/concurrency/PriorityFutureTask";
+		var deps = new List<JavaInstance> ();
+		JavaRuntime.Register (task, "addDependency", "(Lio/fabric/sdk/android/services/concurrency/Task;)V", c => { deps.Add ((JavaInstance) c.Args [0]); return null; });
+		JavaRuntime.Register (task, "areDependenciesMet", "()Z", c => deps.All (d => (bool) JavaRuntime.CallFromJava (d, "isFinished", "()Z")));
+		JavaRuntime.Register (task, "getDelegate", "()Lio/fabric/sdk/android/services/concurrency/Dependency;", c => c.Target);
+		var future = new PriorityFutureTask (Peer<Java.Lang.IRunnable> ("java/lang/Thread"), null);
+		var dependency = new ManagedTask ();
+		future.AddDependency (dependency);
+		Assert.False (future.AreDependenciesMet ());
+		dependency.Finished = true;
+		Assert.True (future.AreDependenciesMet ());
+		Assert.Same (future, future.Delegate);
+	}
+
+	[Fact]
+	public void DependsOnAnnotationHandsBackItsClasses ()
+	{
+		JavaRuntime.DefineClass ("test/DependsOn", "io/fabric/sdk/android/services/concurrency/DependsOn");
+		JavaRuntime.Register ("test/DependsOn", "value", "()[Ljava/lang/Class;", c => new [] { JavaRuntime.New ("java/lang/Class", "test/Kit") });
+		var value = Peer<IDependsOn> ("test/DependsOn").Value ();
+		Assert.Equal ("test/Kit", JavaRuntime.Deref (value.Single ().Handle).Value);
+	}
+
+	[Fact]
+	public void RetryExecutorConsultsTheManagedPolicyAndBackoff ()
+	{
+		const string executor = "io/fabric/sdk/android/services/concurrency/internal/RetryThreadPoolExecutor";
+		JavaRuntime.Register (executor, "<init>", "(ILio/fabric/sdk/android/services/concurrency/internal/RetryPolicy;Lio/fabric/sdk/android/services/concurrency/internal/Backoff;)V", c => {
+			c.Target.Fields ["policy"] = c.Args [1];
+			c.Target.Fields ["backoff"] = c.Args [2];
+			return null;
+		});
+		JavaRuntime.Register (executor, "scheduleWithRetry", "(Ljava/lang/Runnable;)Ljava/util/concurrent/Future;", c => {
+			int attempt = 0;
+			long waited = 0;
+			while ((bool) JavaRuntime.CallFromJava ((JavaInstance) c.Target.Fields ["policy"], "shouldRetry", "(ILjava/lang/Throwable;)Z", attempt, null))
+				waited += (long) JavaRuntime.CallFromJava ((JavaInstance) c.Target.Fields ["backoff"], "getDelayMillis", "(I)J", attempt++);
+			return JavaRuntime.New ("java/util/concurrent/FutureTask", waited);
+		});
+		var pool = new RetryThreadPoolExecutor (1, new ThreeTries (), new Doubling ());
+		var future = pool.ScheduleWithRetry (Peer<Java.Lang.IRunnable> ("java/lang/Thread"));
+		Assert.Equal (100L + 200 + 400, JavaRuntime.Deref (future.Handle).Value);
+	}
+
+	[Fact]
+	public void EventsFilesManagerWritesThroughTheTransformAndRaisesRollOver ()
+	{
+		const string manager = "io/fabric/sdk/android/services/events/EventsFilesManager";
+		var written = new List<byte> ();
+		var listeners = new List<JavaInstance> ();
+		JavaRuntime.Register (manager, "<init>", "(Landroid/content/Context;Lio/fabric/sdk/android/services/events/EventTransform;Lio/fabric/sdk/android/services/common/CurrentTimeProvider;Lio/fabric/sdk/android/services/events/EventsStorage;I)V", c => c.Target.Fields ["transform"] = c.Args [1]);
+		JavaRuntime.Register (manager, "writeEvent", "(Ljava/lang/Object;)V", c => {
+			written.AddRange ((byte[]) ((JavaInstance) JavaRuntime.CallFromJava ((JavaInstance) c.Target.Fields ["transform"], "toBytes", "(Ljava/lang/Object;)[B", c.Args [0])).Value);
+			return null;
+		});
+		JavaRuntime.Register (manager, "registerRollOverListener", "(Lio/fabric/sdk/android/services/events/EventsStorageListener;)V", c => { listeners.Add ((JavaInstance) c.Args [0]); return null; });
+		JavaRuntime.Register (manager, "rollFileOver", "()Z", c => {
+			var name = JavaRuntime.CallFromJava (c.Target, "generateUniqueRollOverFileName", "()Ljava/lang/String;");
+			foreach (var l in listeners)
+				JavaRuntime.CallFromJava (l, "onRollOver", "(Ljava/lang/String;)V", name);
+			return true;
+		});
+		var files = new NamedFilesManager (new Context (), new Utf8Transform (), null, null);
+		var rolled = new List<string> ();
+		EventHandler<EventsStorageEventArgs> handler = (s, e) => rolled.Add (e.P0);
+		files.RollOver += handler;
+		files.WriteEvent (new Java.Lang.String ("a"));
+		files.WriteEvent (new Java.Lang.String ("b"));
+		Assert.True (files.RollFileOver ());
+		files.RollOver -= handler;
+		files.RollFileOver ();
+		Assert.Equal ("ab", Encoding.UTF8.GetString (written.ToArray ()));
+		Assert.Equal (new [] { "events_1" }, rolled);
+	}
+
+	[Fact]
+	public void PreferenceStoreStrategySavesAndRestoresThroughTheManagedSerializer ()
+	{
+		const string strategy = "io/fabric/sdk/android/services/persistence/PreferenceStoreStrategy";
+		JavaRuntime.Register (strategy, "<init>", "(Lio/fabric/sdk/android/services/persistence/PreferenceStore;Lio/fabric/sdk/android/services/persistence/SerializationStrategy;Ljava/lang/String;)V", c => c.Target.Fields ["serializer"] = c.Args [1]);
+		JavaRuntime.Register (strategy, "save", "(Ljava/lang/Object;)V", c => c.Target.Fields ["saved"] = JavaRuntime.CallFromJava ((JavaInstance) c.Target.Fields ["serializer"], "serialize", "(Ljava/lang/Object;)Ljava/lang/String;", c.Args [0]));
+		JavaRuntime.Register (strategy, "restore", "()Ljava/lang/Object;", c => JavaRuntime.CallFromJava ((JavaInstance) c.Target.Fields ["serializer"], "deserialize", "(Ljava/lang/String;)Ljava/lang/Object;", c.Target.Fields ["saved"]));
+		var preferences = new PreferenceStoreStrategy (new PreferenceStoreImpl (new Context (), "prefs"), new ReversingSerializer (), "key");
+		preferences.Save (new Java.Lang.String ("abc"));
+		Assert.Equal ("abc", preferences.Restore ().ToString ());
+		Assert.Equal ("prefs", JavaRuntime.Calls.Last (c => c.Member == "<init>" && c.Class.EndsWith ("PreferenceStoreImpl")).String (1));
+	}
+
+	[Fact]
+	public void EveryConnectorNamesAHandlerThatExists ()
+	{
+		var missing = new List<string> ();
+		foreach (var assembly in new [] { typeof (Kit).Assembly, typeof (Crashlytics.Answers.IEventLogger).Assembly })
+			foreach (var type in assembly.GetTypes ())
+				foreach (var member in type.GetMembers (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+					.SelectMany (m => m is PropertyInfo p ? p.GetAccessors (true) : new MemberInfo [] { m }).Append (type)) {
+					var r = member.GetCustomAttribute<RegisterAttribute> (false);
+					if (string.IsNullOrEmpty (r?.Connector))
+						continue;
+					var parts = r.Connector.Split (':');
+					var owner = member is Type ? assembly.GetType (r.Connector.Replace ('/', '+')) : parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+')) : member.DeclaringType;
+					if (owner == null || (member is not Type && JavaRuntime.Handler (owner, parts [0]) == null))
+						missing.Add (type.FullName + ": " + r.Connector);
+				}
+		Assert.True (missing.Count == 0, string.Join ("\n", missing));
+	}
+
+	class RecordingLogger : Java.Lang.Object, ILogger
+	{
+		public List<string> Lines = new List<string> ();
+		public int LogLevel { get; set; }
+		public void D (string tag, string text) => Lines.Add ($"D {tag} {text}");
+		public void D (string tag, string text, Java.Lang.Throwable error) => Lines.Add ($"D {tag} {text} {JavaRuntime.Deref (error.Handle).ClassName}");
+		public void E (string tag, string text) => Lines.Add ($"E {tag} {text}");
+		public void E (string tag, string text, Java.Lang.Throwable error) => Lines.Add ($"E {tag} {text} {JavaRuntime.Deref (error.Handle).ClassName}");
+		public void I (string tag, string text) => Lines.Add ($"I {tag} {text}");
+		public void I (string tag, string text, Java.Lang.Throwable error) => I (tag, text);
+		public bool IsLoggable (string tag, int level) => level >= LogLevel;
+		public void Log (int priority, string tag, string text) => Lines.Add ($"{priority} {tag} {text}");
+		public void Log (int priority, string tag, string text, bool force) => Log (priority, tag, text);
+		public void V (string tag, string text) => Lines.Add ($"V {tag} {text}");
+		public void V (string tag, string text, Java.Lang.Throwable error) => V (tag, text);
+		public void W (string tag, string text) => Lines.Add ($"W {tag} {text}");
+		public void W (string tag, string text, Java.Lang.Throwable error) => W (tag, text);
+	}
+
+	class CountingRunnable : BackgroundPriorityRunnable
+	{
+		public int Runs;
+		protected override void OnRun () => Runs++;
+	}
+
+	class CountingLoader : Java.Lang.Object, IValueLoader
+	{
+		int loads;
+		public Java.Lang.Object Load (Context context) => new Java.Lang.String ((++loads).ToString ());
+	}
+
+	class ManagedTask : Java.Lang.Object, ITask
+	{
+		public Java.Lang.Throwable Error { get; set; }
+		public bool Finished { get; set; }
+	}
+
+	class ThreeTries : Java.Lang.Object, IRetryPolicy
+	{
+		public bool ShouldRetry (int retries, Java.Lang.Throwable error) => retries < 3;
+	}
+
+	class Doubling : Java.Lang.Object, IBackoff
+	{
+		public long GetDelayMillis (int retries) => 100L << retries;
+	}
+
+	class Utf8Transform : Java.Lang.Object, IEventTransform
+	{
+		public byte[] ToBytes (Java.Lang.Object e) => Encoding.UTF8.GetBytes (e.ToString ());
+	}
+
+	class ReversingSerializer : Java.Lang.Object, ISerializationStrategy
+	{
+		public string Serialize (Java.Lang.Object value) => new string (value.ToString ().Reverse ().ToArray ());
+		public Java.Lang.Object Deserialize (string text) => new Java.Lang.String (new string (text.Reverse ().ToArray ()));
+	}
+
+	class NamedFilesManager : EventsFilesManager
+	{
+		int rolled;
+		public NamedFilesManager (Context context, IEventTransform transform, ICurrentTimeProvider clock, IEventsStorage storage) : base (context, transform, clock, storage, 10) { }
+		protected override string GenerateUniqueRollOverFileName () => $"events_{++rolled}";
+	}
+}
