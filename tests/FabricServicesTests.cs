@@ -215,6 +215,61 @@ public class FabricServicesTests
 	}
 
 	[Fact]
+	public void EnabledStrategySendsBatchesThroughTheManagedFilesSender ()
+	{
+		JavaRuntime.Register ("io/fabric/sdk/android/services/events/EnabledEventsStrategy", "sendEvents", "()V", c => {
+			var sender = (JavaInstance) JavaRuntime.CallFromJava (c.Target, "getFilesSender", "()Lio/fabric/sdk/android/services/events/FilesSender;");
+			return JavaRuntime.CallFromJava (sender, "send", "(Ljava/util/List;)Z", JavaRuntime.New ("java/util/ArrayList", new List<object> { JavaRuntime.New ("java/io/File", "a"), JavaRuntime.New ("java/io/File", "b") }));
+		});
+		var sender = new CountingSender ();
+		new SendingStrategy (sender).SendEvents ();
+		Assert.Equal (2, sender.Files);
+	}
+
+	[Fact]
+	public void TimeBasedRollOverRunnableRollsTheManagedManagerOver ()
+	{
+		const string runnable = "io/fabric/sdk/android/services/events/TimeBasedFileRollOverRunnable";
+		JavaRuntime.Register (runnable, "<init>", "(Landroid/content/Context;Lio/fabric/sdk/android/services/events/FileRollOverManager;)V", c => c.Target.Fields ["manager"] = c.Args [1]);
+		JavaRuntime.Register (runnable, "run", "()V", c => JavaRuntime.CallFromJava ((JavaInstance) c.Target.Fields ["manager"], "rollFileOver", "()Z"));
+		var manager = new CountingRollOverManager ();
+		new TimeBasedFileRollOverRunnable (new Context (), manager).Run ();
+		Assert.Equal (1, manager.RollOvers);
+	}
+
+	[Fact]
+	public void EventsHandlerGivesJavaItsDisabledStrategyAndPassesEvents ()
+	{
+		const string handler = "io/fabric/sdk/android/services/events/EventsHandler";
+		JavaRuntime.Register (handler, "disable", "()V", c => c.Target.Fields ["strategy"] = JavaRuntime.CallFromJava (c.Target, "getDisabledEventsStrategy", "()Lio/fabric/sdk/android/services/events/EventsStrategy;"));
+		var events = new DisablingHandler ();
+		var e = Peer<Java.Lang.Object> ("java/lang/Object");
+		events.RecordEventAsync (e, true);
+		Assert.Equal (new object [] { JavaRuntime.Deref (e.Handle), true }, Last ("recordEventAsync").Args);
+		events.Disable ();
+		Assert.Same (JavaRuntime.Deref (events.Disabled.Handle), JavaRuntime.Deref (events.Handle).Fields ["strategy"]);
+	}
+
+	[Fact]
+	public void GzipStorageHandsBackTheJavaMoveStream ()
+	{
+		var moved = new System.IO.MemoryStream ();
+		JavaRuntime.Register ("io/fabric/sdk/android/services/events/GZIPQueueFileEventStorage", "getMoveOutputStream", "(Ljava/io/File;)Ljava/io/OutputStream;", c => JavaRuntime.New ("java/util/zip/GZIPOutputStream", moved));
+		var storage = new GZIPQueueFileEventStorage (new Context (), Peer<Java.IO.File> ("java/io/File", "/work"), "session.tap", "to-send");
+		storage.GetMoveOutputStream (Peer<Java.IO.File> ("java/io/File", "to-send/1")).Write (new byte [] { 1, 2, 3 });
+		Assert.Equal (3, moved.Length);
+		Assert.Equal ("to-send", Last ("<init>").String (3));
+	}
+
+	[Fact]
+	public void PriorityRunnableOverrideRunsWhenJavaRunsIt ()
+	{
+		var runnable = new CountingPriorityRunnable ();
+		JavaRuntime.CallFromJava (JavaRuntime.Deref (runnable.Handle), "run", "()V");
+		Assert.Equal (1, runnable.Runs);
+	}
+
+	[Fact]
 	public void PreferenceStoreStrategySavesAndRestoresThroughTheManagedSerializer ()
 	{
 		const string strategy = "io/fabric/sdk/android/services/persistence/PreferenceStoreStrategy";
@@ -302,6 +357,40 @@ public class FabricServicesTests
 	{
 		public string Serialize (Java.Lang.Object value) => new string (value.ToString ().Reverse ().ToArray ());
 		public Java.Lang.Object Deserialize (string text) => new Java.Lang.String (new string (text.Reverse ().ToArray ()));
+	}
+
+	class CountingSender : Java.Lang.Object, IFilesSender
+	{
+		public int Files;
+		public bool Send (IList<Java.IO.File> files) { Files += files.Count; return true; }
+	}
+
+	class SendingStrategy : EnabledEventsStrategy
+	{
+		readonly IFilesSender sender;
+		public SendingStrategy (IFilesSender sender) : base (new Context (), null, null) { this.sender = sender; }
+		public override IFilesSender FilesSender => sender;
+	}
+
+	class CountingRollOverManager : Java.Lang.Object, IFileRollOverManager
+	{
+		public int RollOvers;
+		public void CancelTimeBasedFileRollOver () { }
+		public bool RollFileOver () => ++RollOvers > 0;
+		public void ScheduleTimeBasedRollOverIfNeeded () { }
+	}
+
+	class DisablingHandler : EventsHandler
+	{
+		public readonly DisabledEventsStrategy Disabled = new DisabledEventsStrategy ();
+		public DisablingHandler () : base (new Context (), null, null, null) { }
+		protected override IEventsStrategy RawDisabledEventsStrategy => Disabled;
+	}
+
+	class CountingPriorityRunnable : PriorityRunnable
+	{
+		public int Runs;
+		public override void Run () => Runs++;
 	}
 
 	class NamedFilesManager : EventsFilesManager
