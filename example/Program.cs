@@ -19,3 +19,6 @@ foreach (var call in JavaRuntime.Calls)
 
 // 001: Events() wrappers over a view, a dialog, an audio effect and the runtime's unhandled exceptions.
 AndroidEvents.Run ();
+
+// 004: predefined events built through their Java peers, and an event logged through the Java logger.
+AnswersExample.Run ();
