@@ -22,3 +22,6 @@ AndroidEvents.Run ();
 
 // 003: Fabric, concurrency, cache, events and persistence bindings, with the registered members playing the Java SDK.
 FabricExample.Run ();
+
+// 004: predefined events built through their Java peers, and an event logged through the Java logger.
+AnswersExample.Run ();
