@@ -11,6 +11,7 @@ using Fabric.Services.Common;
 using Fabric.Services.Concurrency;
 using Fabric.Services.Concurrency.Internal;
 using Fabric.Services.Events;
+using Fabric.Services.Network;
 using Fabric.Services.Persistence;
 using Xunit;
 
@@ -111,6 +112,26 @@ public class FabricServicesTests
 		Assert.Equal ("android-id", ids.Single ().Value);
 		Assert.Same (type, JavaRuntime.Deref (ids.Single ().Key.Handle));
 		Assert.Same (info, JavaRuntime.Deref (Peer<IAdvertisingInfoStrategy> ("test/Providers").AdvertisingInfo.Handle));
+	}
+
+	[Fact]
+	public void SpiCallPassesItsUrlMethodAndQueryToJavaAndGetsTheRequestBack ()
+	{
+		const string spi = "io/fabric/sdk/android/services/common/AbstractSpiCall";
+		var get = JavaRuntime.New ("io/fabric/sdk/android/services/network/HttpMethod");
+		JavaRuntime.SetStaticField ("io/fabric/sdk/android/services/network/HttpMethod", "GET", get);
+		JavaRuntime.Register (spi, "<init>", "(Lio/fabric/sdk/android/Kit;Ljava/lang/String;Ljava/lang/String;Lio/fabric/sdk/android/services/network/HttpRequestFactory;Lio/fabric/sdk/android/services/network/HttpMethod;)V", c => {
+			c.Target.Fields ["url"] = JavaRuntime.ToJava (c.String (1) + c.String (2));
+			return c.Target.Fields ["method"] = c.Args [4];
+		});
+		JavaRuntime.Register (spi, "getUrl", "()Ljava/lang/String;", c => c.Target.Fields ["url"]);
+		JavaRuntime.Register (spi, "getHttpRequest", "(Ljava/util/Map;)Lio/fabric/sdk/android/services/network/HttpRequest;", c => JavaRuntime.New ("io/fabric/sdk/android/services/network/HttpRequest", ((JavaInstance) c.Args [0]).Value));
+		var call = new SpiCall (Peer<Kit> ("test/Kit"), "https://host", "/spi/v1", HttpMethod.Get);
+		var request = call.Request (new Dictionary<string, string> { ["build"] = "7" });
+		Assert.Equal ("https://host/spi/v1", call.RequestUrl);
+		Assert.Same (get, JavaRuntime.Deref (call.Handle).Fields ["method"]);
+		var query = (IEnumerable<KeyValuePair<object, object>>) JavaRuntime.Deref (request.Handle).Value;
+		Assert.Equal ("7", ((JavaInstance) query.Single (e => ((JavaInstance) e.Key).Value as string == "build").Value).Value);
 	}
 
 	[Fact]
@@ -391,6 +412,13 @@ public class FabricServicesTests
 	{
 		public int Runs;
 		public override void Run () => Runs++;
+	}
+
+	class SpiCall : AbstractSpiCall
+	{
+		public SpiCall (Kit kit, string host, string url, HttpMethod method) : base (kit, host, url, null, method) { }
+		public Fabric.Services.Network.HttpRequest Request (IDictionary<string, string> query) => GetHttpRequest (query);
+		public string RequestUrl => Url;
 	}
 
 	class NamedFilesManager : EventsFilesManager

@@ -165,7 +165,14 @@ namespace Android.Runtime
 	{
 		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaDictionary<object, object>.FromJniHandle (handle, transfer) as IDictionary;
 		public static IntPtr ToLocalJniHandle (IDictionary items)
-			=> JavaConvert.Wrap ("java/util/HashMap", items?.Cast<DictionaryEntry> ().Select (e => new KeyValuePair<object, object> (JavaRuntime.ToJava (e.Key), JavaRuntime.ToJava (e.Value))).ToList ());
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			var entries = new List<KeyValuePair<object, object>> ();
+			for (var e = items.GetEnumerator (); e.MoveNext ();)
+				entries.Add (new KeyValuePair<object, object> (JavaRuntime.ToJava (e.Key), JavaRuntime.ToJava (e.Value)));
+			return JavaConvert.Wrap ("java/util/HashMap", entries);
+		}
 	}
 
 	public class JavaDictionary<K, V>
