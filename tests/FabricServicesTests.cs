@@ -304,6 +304,17 @@ public class FabricServicesTests
 	}
 
 	[Fact]
+	public void FileStoreHandsBackTheKitsJavaDirectories ()
+	{
+		const string store = "io/fabric/sdk/android/services/persistence/FileStoreImpl";
+		JavaRuntime.Register (store, "<init>", "(Lio/fabric/sdk/android/Kit;)V", c => c.Target.Fields ["kit"] = c.Args [0]);
+		JavaRuntime.Register (store, "getFilesDir", "()Ljava/io/File;", c => JavaRuntime.New ("java/io/File", "/data/" + ((JavaInstance) c.Target.Fields ["kit"]).ClassName));
+		var dir = new FileStoreImpl (Peer<Kit> ("test/Kit")).FilesDir;
+		Assert.IsType<Java.IO.File> (dir);
+		Assert.Equal ("/data/test/Kit", JavaRuntime.Deref (dir.Handle).Value);
+	}
+
+	[Fact]
 	public void EveryConnectorNamesAHandlerThatExists ()
 	{
 		var missing = new List<string> ();
