@@ -19,3 +19,6 @@ foreach (var call in JavaRuntime.Calls)
 
 // 001: Events() wrappers over a view, a dialog, an audio effect and the runtime's unhandled exceptions.
 AndroidEvents.Run ();
+
+// 003: an HttpRequest sent through its Java peer and a setting read through Settings.
+NetworkSettingsExample.Run ();

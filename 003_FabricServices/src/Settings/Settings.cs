@@ -377,7 +377,7 @@ namespace Fabric.Services.Settings
 		{
 			// The connector names the handler method, the invoker type and the assembly name.
 			// Renaming any of them breaks dispatch from Java into managed implementations.
-			[Register ("usingSettings", "(Lio/fabric/sdk/android/services/settings/SettingsData;)Ljava/lang/Object;", "GetUsingSettings_Lio_fabric_sdk_android_services_settings_SettingsData_Handler:Fabric.Services.Settings.Settings/ISettingsAccessInvoker, Xamarin.Android.Fabric")]
+			[Register ("usingSettings", "(Lio/fabric/sdk/android/services/settings/SettingsData;)Ljava/lang/Object;", "GetUsingSettings_Lio_fabric_sdk_android_services_settings_SettingsData_Handler:Fabric.Services.Settings.Settings+ISettingsAccessInvoker, Xamarin.Android.Fabric")]
 			global::Java.Lang.Object UsingSettings (global::Fabric.Services.Settings.SettingsData p0);
 		}
 
