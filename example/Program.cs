@@ -23,5 +23,8 @@ AndroidEvents.Run ();
 // 003: Fabric, concurrency, cache, events and persistence bindings, with the registered members playing the Java SDK.
 FabricExample.Run ();
 
+// 003: an HttpRequest sent through its Java peer and a setting read through Settings.
+NetworkSettingsExample.Run ();
+
 // 004: predefined events built through their Java peers, and an event logged through the Java logger.
 AnswersExample.Run ();
