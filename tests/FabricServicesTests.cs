@@ -75,6 +75,19 @@ public class FabricServicesTests
 	}
 
 	[Fact]
+	public void ManagedInitializationCallbackIsReachedFromJava ()
+	{
+		JavaRuntime.Register ("io/fabric/sdk/android/Fabric$Builder", "initializationCallback", "(Lio/fabric/sdk/android/InitializationCallback;)Lio/fabric/sdk/android/Fabric$Builder;", c => {
+			JavaRuntime.CallFromJava ((JavaInstance) c.Args [0], "success", "(Ljava/lang/Object;)V", JavaRuntime.New ("io/fabric/sdk/android/Fabric"));
+			JavaRuntime.CallFromJava ((JavaInstance) c.Args [0], "failure", "(Ljava/lang/Exception;)V", JavaRuntime.New ("java/lang/Exception"));
+			return c.Target;
+		});
+		var callback = new RecordingCallback ();
+		new Fabric.Fabric.Builder (new Context ()).InitializationCallback (callback);
+		Assert.Equal (new [] { "success Fabric", "failure Exception" }, callback.Lines);
+	}
+
+	[Fact]
 	public void ApiKeyAndFirebaseInfoPassTheContextAndHandBackJavaValues ()
 	{
 		var context = new Context ();
@@ -202,6 +215,43 @@ public class FabricServicesTests
 		var pool = new RetryThreadPoolExecutor (1, new ThreeTries (), new Doubling ());
 		var future = pool.ScheduleWithRetry (Peer<Java.Lang.IRunnable> ("java/lang/Thread"));
 		Assert.Equal (100L + 200 + 400, JavaRuntime.Deref (future.Handle).Value);
+	}
+
+	[Fact]
+	public void RetryStateAsksTheManagedBackoffThroughJava ()
+	{
+		const string state = "io/fabric/sdk/android/services/concurrency/internal/RetryState";
+		JavaRuntime.Register (state, "<init>", "(ILio/fabric/sdk/android/services/concurrency/internal/Backoff;Lio/fabric/sdk/android/services/concurrency/internal/RetryPolicy;)V", c => {
+			c.Target.Fields ["count"] = c.Args [0];
+			return c.Target.Fields ["backoff"] = c.Args [1];
+		});
+		JavaRuntime.Register (state, "getRetryDelay", "()J", c => JavaRuntime.CallFromJava ((JavaInstance) c.Target.Fields ["backoff"], "getDelayMillis", "(I)J", c.Target.Fields ["count"]));
+		JavaRuntime.Register (state, "nextRetryState", "()Lio/fabric/sdk/android/services/concurrency/internal/RetryState;", c => {
+			var next = JavaRuntime.New (state);
+			next.Fields ["count"] = (int) c.Target.Fields ["count"] + 1;
+			next.Fields ["backoff"] = c.Target.Fields ["backoff"];
+			return next;
+		});
+		var first = new RetryState (2, new Doubling (), new ThreeTries ());
+		Assert.Equal (400L, first.RetryDelay);
+		var next = first.NextRetryState ();
+		Assert.IsType<RetryState> (next);
+		Assert.Equal (800L, next.RetryDelay);
+	}
+
+	[Fact]
+	public void EventsManagersPassEventsToJava ()
+	{
+		JavaRuntime.DefineClass ("test/EventsManager", "io/fabric/sdk/android/services/events/EventsManager");
+		var e = Peer<Java.Lang.Object> ("java/lang/Object");
+		var manager = Peer<IEventsManager> ("test/EventsManager");
+		manager.RecordEvent (e);
+		manager.SendEvents ();
+		Assert.Equal (new [] { "recordEvent", "sendEvents" }, JavaRuntime.Calls.Where (c => c.Target == JavaRuntime.Deref (manager.Handle)).Select (c => c.Member));
+		Assert.Same (JavaRuntime.Deref (e.Handle), Last ("recordEvent").Args [0]);
+		var disabled = new DisabledEventsStrategy ();
+		disabled.RecordEvent (e);
+		Assert.Same (JavaRuntime.Deref (disabled.Handle), Last ("recordEvent").Target);
 	}
 
 	[Fact]
@@ -350,6 +400,13 @@ public class FabricServicesTests
 		public void V (string tag, string text, Java.Lang.Throwable error) => V (tag, text);
 		public void W (string tag, string text) => Lines.Add ($"W {tag} {text}");
 		public void W (string tag, string text, Java.Lang.Throwable error) => W (tag, text);
+	}
+
+	class RecordingCallback : Java.Lang.Object, IInitializationCallback
+	{
+		public List<string> Lines = new List<string> ();
+		public void Success (Java.Lang.Object result) => Lines.Add ("success " + JavaRuntime.Deref (result.Handle).ClassName.Split ('/').Last ());
+		public void Failure (Java.Lang.Exception error) => Lines.Add ("failure " + JavaRuntime.Deref (error.Handle).ClassName.Split ('/').Last ());
 	}
 
 	class CountingRunnable : BackgroundPriorityRunnable

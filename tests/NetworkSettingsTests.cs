@@ -63,10 +63,16 @@ public class NetworkSettingsTests
 			c.Target.Fields ["part"] = string.Join ("|", Enumerable.Range (0, 4).Select (c.String));
 			return c.Target;
 		});
+		On (Net + "HttpRequest", "headers", "(Ljava/util/Map;)" + Req, c => {
+			c.Target.Fields ["headers"] = string.Join (",", ((IEnumerable<KeyValuePair<object, object>>) ((JavaInstance) c.Args [0]).Value).Select (e => Text (e.Key) + "=" + Text (e.Value)));
+			return c.Target;
+		});
 		On (Net + "UrlUtils", "getQueryParams", "(Ljava/lang/String;Z)Ljava/util/TreeMap;", c => JavaRuntime.New ("java/util/TreeMap", c.String (0)));
 
 		var request = HttpRequest.Get ("https://api.example.com/settings", true, new Java.Lang.String ("build"), new Java.Lang.String ("12"), new Java.Lang.String ("os"), new Java.Lang.String ("14"));
 		Assert.Same (request, request.Part ("file", "crash.log", "text/plain", "boom"));
+		Assert.Same (request, request.Headers (new Dictionary<string, string> { ["X-Build"] = "12" }));
+		Assert.Equal ("X-Build=12", J (request).Fields ["headers"]);
 		Assert.Equal ("https://api.example.com/settings?build=12&os=14 encoded", J (request).Fields ["url"]);
 		Assert.Equal ("file|crash.log|text/plain|boom", J (request).Fields ["part"]);
 		Assert.Equal ("a=1&b=2", J (UrlUtils.GetQueryParams ("a=1&b=2", true)).Value);
