@@ -13,6 +13,7 @@ using Fabric.Services.Concurrency.Internal;
 using Fabric.Services.Events;
 using Fabric.Services.Network;
 using Fabric.Services.Persistence;
+using Java.Interop;
 using Xunit;
 
 // The runtime's registered Java members are shared, so test classes run one at a time.
@@ -48,6 +49,9 @@ public class FabricServicesTests
 		Assert.Equal (new [] { "E Fabric failed java/lang/Throwable" }, logger.Lines);
 		Assert.Equal (4, logger.LogLevel);
 		Assert.True ((bool) JavaRuntime.CallFromJava (JavaRuntime.Deref (logger.Handle), "isLoggable", "(Ljava/lang/String;I)Z", "Fabric", 6));
+		JavaRuntime.Register ("io/fabric/sdk/android/Fabric", "getKit", "(Ljava/lang/Class;)Lio/fabric/sdk/android/Kit;", c => JavaRuntime.New ((string) ((JavaInstance) c.Args [0]).Value));
+		var made = Fabric.Fabric.GetKit (Peer<Java.Lang.Class> ("java/lang/Class", "test/Kit")).JavaCast<Kit> ();
+		Assert.Equal ("test/Kit", JavaRuntime.Deref (made.Handle).ClassName);
 	}
 
 	[Fact]
@@ -120,11 +124,13 @@ public class FabricServicesTests
 		JavaRuntime.Register ("test/Providers", "getDeviceIdentifiers", "()Ljava/util/Map;", c => JavaRuntime.New ("java/util/HashMap", new List<KeyValuePair<object, object>> { new (type, JavaRuntime.ToJava ("android-id")) }));
 		JavaRuntime.Register ("test/Providers", "getAdvertisingInfo", "()Ljava/lang/Object;", c => info);
 
-		Assert.Equal (1234L, Peer<ICurrentTimeProvider> ("test/Providers").CurrentTimeMillis);
-		var ids = Peer<IDeviceIdentifierProvider> ("test/Providers").DeviceIdentifiers;
+		var providers = Peer<ICurrentTimeProvider> ("test/Providers");
+		Assert.Equal (1234L, providers.CurrentTimeMillis);
+		var ids = providers.JavaCast<IDeviceIdentifierProvider> ().DeviceIdentifiers;
 		Assert.Equal ("android-id", ids.Single ().Value);
 		Assert.Same (type, JavaRuntime.Deref (ids.Single ().Key.Handle));
-		Assert.Same (info, JavaRuntime.Deref (Peer<IAdvertisingInfoStrategy> ("test/Providers").AdvertisingInfo.Handle));
+		Assert.Same (info, JavaRuntime.Deref (providers.JavaCast<IDeviceIdentifierProvider> ().JavaCast<IAdvertisingInfoStrategy> ().AdvertisingInfo.Handle));
+		Assert.Throws<InvalidCastException> (() => providers.JavaCast<ILogger> ());
 	}
 
 	[Fact]
@@ -152,7 +158,7 @@ public class FabricServicesTests
 	{
 		var runnable = new CountingRunnable ();
 		JavaRuntime.Register ("io/fabric/sdk/android/services/common/BackgroundPriorityRunnable", "run", "()V", c => JavaRuntime.CallFromJava (c.Target, "onRun", "()V"));
-		runnable.Run ();
+		JavaRuntime.CallFromJava (JavaRuntime.Deref (runnable.Handle), "run", "()V");
 		Assert.Equal (1, runnable.Runs);
 	}
 

@@ -37,6 +37,8 @@ public class NetworkSettingsTests
 		On (Net + "HttpRequest", "send", "(Ljava/lang/CharSequence;)" + Req, c => { seen.Add ("send " + c.String (0)); return c.Target; });
 		On (Net + "HttpRequest", "code", "()I", c => seen.Count > 0 ? 201 : 0);
 		On (Net + "HttpRequest", "body", "()Ljava/lang/String;", c => "{\"id\":7}");
+		On (Net + "HttpRequest", "headers", "()Ljava/util/Map;", c => JavaRuntime.New ("java/util/HashMap", new List<KeyValuePair<object, object>> {
+			new (JavaRuntime.ToJava ("Content-Type"), JavaRuntime.New ("java/util/ArrayList", new List<object> { JavaRuntime.ToJava ("application/json") })) }));
 
 		using var request = new HttpRequest ("https://api.example.com/apps", HttpRequest.MethodPut);
 		var chained = request.Header (HttpRequest.HeaderAccept, HttpRequest.ContentTypeJson).Header ("X-Build", "12")
@@ -48,6 +50,7 @@ public class NetworkSettingsTests
 		Assert.Equal (new [] { "header Accept=application/json", "header X-Build=12", "form name=demo", "send payload" }, seen);
 		Assert.Equal (201, request.Code ());
 		Assert.Equal ("{\"id\":7}", request.Body ());
+		Assert.Equal (new [] { "application/json" }, request.Headers () ["Content-Type"]);
 	}
 
 	[Fact]

@@ -119,6 +119,10 @@ namespace Android.Runtime
 				return value == null || type == typeof (object) ? value : Convert.ChangeType (value, Nullable.GetUnderlyingType (type) ?? type);
 			if (type == typeof (string) || (type == typeof (object) && j.Value is string))
 				return j.Value as string;
+			var generic = type.IsGenericType ? type.GetGenericTypeDefinition () : null;
+			var adapter = generic == typeof (IList<>) || generic == typeof (ICollection<>) ? typeof (JavaList<>) : generic == typeof (IDictionary<,>) ? typeof (JavaDictionary<,>) : null;
+			if (adapter != null)
+				return adapter.MakeGenericType (type.GetGenericArguments ()).GetMethod ("FromJniHandle").Invoke (null, new object [] { JavaRuntime.NewLocalRef (j), JniHandleOwnership.TransferLocalRef });
 			if (!typeof (IJavaObject).IsAssignableFrom (type))
 				type = typeof (Java.Lang.Object);
 			return getObject.MakeGenericMethod (type).Invoke (null, new object [] { JavaRuntime.NewLocalRef (j), JniHandleOwnership.TransferLocalRef });

@@ -24,7 +24,16 @@ namespace Java.Lang
 			SetHandle (JNIEnv.StartCreateInstance (JniNameOf (GetType ()), "()V"), JniHandleOwnership.TransferLocalRef);
 		}
 
-		internal static string JniNameOf (Type type) => type.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? "mono/" + type.FullName.Replace ('.', '/').Replace ('+', '_');
+		/// <summary>A managed subclass's Java class extends the Java classes of its nearest bound base and of the bound interfaces it implements.</summary>
+		internal static string JniNameOf (Type type)
+		{
+			var r = type.GetCustomAttribute<RegisterAttribute> (false);
+			if (r != null && r.DoNotGenerateAcw)
+				return r.Name;
+			var name = r?.Name ?? "mono/" + type.FullName.Replace ('.', '/').Replace ('+', '_');
+			JavaRuntime.DefineClass (name, type.GetInterfaces ().Select (i => i.GetCustomAttribute<RegisterAttribute> (false)?.Name).Where (n => n != null).Prepend (JniNameOf (type.BaseType)).ToArray ());
+			return name;
+		}
 
 		public IntPtr Handle { get; private set; }
 		internal JavaInstance Instance => JavaRuntime.Deref (Handle);
@@ -39,7 +48,8 @@ namespace Java.Lang
 			var instance = JavaRuntime.Deref (value);
 			Handle = JNIEnv.NewGlobalRef (value);
 			JNIEnv.Release (value, transfer);
-			instance.Peer = new WeakReference<Object> (this);
+			if (instance.Peer == null || !instance.Peer.TryGetTarget (out var peer) || peer.Handle == IntPtr.Zero)
+				instance.Peer = new WeakReference<Object> (this);
 		}
 
 		public void Dispose ()
@@ -65,9 +75,11 @@ namespace Java.Lang
 			if (instance == null)
 				return null;
 			try {
-				if (instance.Peer != null && instance.Peer.TryGetTarget (out var peer) && peer.Handle != IntPtr.Zero)
-					return (T) (object) peer;
-				var type = JavaRuntime.Hierarchy (instance.ClassName).Select (TypeManager.GetJavaToManagedType).FirstOrDefault (t => t != null && typeof (T).IsAssignableFrom (t) && !t.IsAbstract) ?? Fallback (typeof (T));
+				if (instance.Peer != null && instance.Peer.TryGetTarget (out var peer) && peer.Handle != IntPtr.Zero && peer is T found)
+					return found;
+				var type = JavaRuntime.Hierarchy (instance.ClassName).Select (TypeManager.GetJavaToManagedType)
+					.FirstOrDefault (t => t != null && !t.IsInterface && typeof (T).IsAssignableFrom (t) && (!t.IsAbstract || t.Assembly.GetType (t.FullName + "Invoker") != null));
+				type = Fallback (type ?? typeof (T));
 				return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
 			} catch (TargetInvocationException e) {
 				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e.InnerException);
