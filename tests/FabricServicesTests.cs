@@ -287,8 +287,11 @@ public class FabricServicesTests
 		Assert.True (files.RollFileOver ());
 		files.RollOver -= handler;
 		files.RollFileOver ();
+		files.RollOver += handler;
+		files.RollFileOver ();
 		Assert.Equal ("ab", Encoding.UTF8.GetString (written.ToArray ()));
-		Assert.Equal (new [] { "events_1" }, rolled);
+		Assert.Equal (new [] { "events_1", "events_3" }, rolled);
+		Assert.Single (listeners);
 	}
 
 	[Fact]
@@ -304,7 +307,7 @@ public class FabricServicesTests
 	}
 
 	[Fact]
-	public void TimeBasedRollOverRunnableRollsTheManagedManagerOver ()
+	public void TimeBasedRollOverRunnableRollsTheManagedManagerAndAStrategyOver ()
 	{
 		const string runnable = "io/fabric/sdk/android/services/events/TimeBasedFileRollOverRunnable";
 		JavaRuntime.Register (runnable, "<init>", "(Landroid/content/Context;Lio/fabric/sdk/android/services/events/FileRollOverManager;)V", c => c.Target.Fields ["manager"] = c.Args [1]);
@@ -312,6 +315,11 @@ public class FabricServicesTests
 		var manager = new CountingRollOverManager ();
 		new TimeBasedFileRollOverRunnable (new Context (), manager).Run ();
 		Assert.Equal (1, manager.RollOvers);
+		JavaRuntime.DefineClass ("test/Strategy", "io/fabric/sdk/android/services/events/EventsStrategy");
+		JavaRuntime.Register ("test/Strategy", "rollFileOver", "()Z", c => c.Target.Fields ["rolled"] = true);
+		var strategy = Peer<IEventsStrategy> ("test/Strategy");
+		new TimeBasedFileRollOverRunnable (new Context (), strategy).Run ();
+		Assert.Equal (true, JavaRuntime.Deref (strategy.Handle).Fields ["rolled"]);
 	}
 
 	[Fact]

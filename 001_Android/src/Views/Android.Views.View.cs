@@ -1,8 +1,8 @@
 /*
  * Publishes the events a View declares as observables: clicks, context clicks and menus, drags,
  * focus, generic motion, hover, keys, layout and scroll changes, long clicks, system UI visibility,
- * touches and window attachment. Every view wrapper derives from this one, and each stream hooks
- * its event only while subscribed, dropping the sender.
+ * touches, window attachment, captured pointers and unhandled keys. Every view wrapper derives
+ * from this one, and each stream hooks its event only while subscribed, dropping the sender.
  */
 using System;
 using System.Reactive.Linq;
@@ -103,6 +103,18 @@ namespace Android.Views
 			eventHandler => (sender, e) => eventHandler(e),
 			x => _data.ViewDetachedFromWindow += x,
 			x => _data.ViewDetachedFromWindow -= x
+		);
+
+		public IObservable<View.CapturedPointerEventArgs> CapturedPointer => Observable.FromEvent<EventHandler<View.CapturedPointerEventArgs>, View.CapturedPointerEventArgs>(
+			eventHandler => (sender, e) => eventHandler(e),
+			x => _data.CapturedPointer += x,
+			x => _data.CapturedPointer -= x
+		);
+
+		public IObservable<View.UnhandledKeyEventEventArgs> UnhandledKeyEvent => Observable.FromEvent<EventHandler<View.UnhandledKeyEventEventArgs>, View.UnhandledKeyEventEventArgs>(
+			eventHandler => (sender, e) => eventHandler(e),
+			x => _data.UnhandledKeyEvent += x,
+			x => _data.UnhandledKeyEvent -= x
 		);
 	}
 }

@@ -1,6 +1,6 @@
 /*
- * Adds a ViewGroup's child-added and child-removed events to the view streams it inherits from
- * ViewEvents; the wrappers of layouts and container widgets derive from it.
+ * Adds a ViewGroup's child-added, child-removed and layout animation events to the view streams it
+ * inherits from ViewEvents; the wrappers of layouts and container widgets derive from it.
  */
 using System;
 using System.Reactive.Linq;
@@ -24,6 +24,24 @@ namespace Android.Views
 			eventHandler => (sender, e) => eventHandler(e),
 			x => _data.ChildViewRemoved += x,
 			x => _data.ChildViewRemoved -= x
+		);
+
+		public IObservable<Animations.Animation.AnimationStartEventArgs> AnimationStart => Observable.FromEvent<EventHandler<Animations.Animation.AnimationStartEventArgs>, Animations.Animation.AnimationStartEventArgs>(
+			eventHandler => (sender, e) => eventHandler(e),
+			x => _data.AnimationStart += x,
+			x => _data.AnimationStart -= x
+		);
+
+		public IObservable<Animations.Animation.AnimationEndEventArgs> AnimationEnd => Observable.FromEvent<EventHandler<Animations.Animation.AnimationEndEventArgs>, Animations.Animation.AnimationEndEventArgs>(
+			eventHandler => (sender, e) => eventHandler(e),
+			x => _data.AnimationEnd += x,
+			x => _data.AnimationEnd -= x
+		);
+
+		public IObservable<Animations.Animation.AnimationRepeatEventArgs> AnimationRepeat => Observable.FromEvent<EventHandler<Animations.Animation.AnimationRepeatEventArgs>, Animations.Animation.AnimationRepeatEventArgs>(
+			eventHandler => (sender, e) => eventHandler(e),
+			x => _data.AnimationRepeat += x,
+			x => _data.AnimationRepeat -= x
 		);
 	}
 }

@@ -22,7 +22,7 @@ namespace Fabric.Services.Common
 			get { return _members.ManagedPeerType; }
 		}
 
-		public IdManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected IdManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
@@ -44,7 +44,7 @@ namespace Fabric.Services.Common
 				get { return _members.ManagedPeerType; }
 			}
 
-			public DeviceIdentifierType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			internal DeviceIdentifierType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
 		}

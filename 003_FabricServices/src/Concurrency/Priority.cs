@@ -22,7 +22,7 @@ namespace Fabric.Services.Concurrency
 			get { return _members.ManagedPeerType; }
 		}
 
-		public Priority (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal Priority (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

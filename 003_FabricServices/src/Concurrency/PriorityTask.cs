@@ -22,7 +22,7 @@ namespace Fabric.Services.Concurrency
 			get { return _members.ManagedPeerType; }
 		}
 
-		public PriorityTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected PriorityTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -22,7 +22,7 @@ namespace Fabric.Services.Concurrency
 			get { return _members.ManagedPeerType; }
 		}
 
-		public PriorityThreadPoolExecutor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected PriorityThreadPoolExecutor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -358,28 +358,21 @@ namespace Fabric.Services.Events {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_registerRollOverListener_Lio_fabric_sdk_android_services_events_EventsStorageListener_, __args);
 		}
 
-		readonly global::System.Collections.Generic.List<IEventsStorageListenerImplementor> rollOverListeners = new global::System.Collections.Generic.List<IEventsStorageListenerImplementor> ();
+		IEventsStorageListenerImplementor rollOverListener;
 
 		/// <summary>
-		/// Raised when the Java storage reports a roll-over. Each handler gets its own listener,
-		/// registered with the Java side; Java has no way to drop one, so removing a handler
-		/// only stops its listener from calling it.
+		/// Raised when the Java storage reports a roll-over. The first handler registers one listener
+		/// with the Java side, which has no way to drop it; handlers are added to and removed from it.
 		/// </summary>
 		public event EventHandler<EventsStorageEventArgs> RollOver {
 			add {
-				var __v = new IEventsStorageListenerImplementor (this) { Handler = value };
-				lock (rollOverListeners)
-					rollOverListeners.Add (__v);
-				RegisterRollOverListener (__v);
+				if (rollOverListener == null)
+					RegisterRollOverListener (rollOverListener = new IEventsStorageListenerImplementor (this));
+				rollOverListener.Handler += value;
 			}
 			remove {
-				lock (rollOverListeners)
-					foreach (var __v in rollOverListeners)
-						if (__v.Handler == value) {
-							__v.Handler = null;
-							rollOverListeners.Remove (__v);
-							break;
-						}
+				if (rollOverListener != null)
+					rollOverListener.Handler -= value;
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace Fabric
 			get { return _members.ManagedPeerType; }
 		}
 
-		public ActivityLifecycleManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected ActivityLifecycleManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

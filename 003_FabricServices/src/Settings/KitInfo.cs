@@ -22,7 +22,7 @@ namespace Fabric.Services.Settings
 			get { return _members.ManagedPeerType; }
 		}
 
-		public KitInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		protected KitInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -1,4 +1,4 @@
-// Stands in for Mono.Android's Android.Views peers: views, view groups and action providers, with the C# events the Events() wrappers hook.
+// Stands in for Mono.Android's Android.Views peers: views, view groups, action providers and the animation listener's EventArgs, with the C# events the Events() wrappers hook.
 using System;
 using Android.Runtime;
 
@@ -25,6 +25,8 @@ namespace Android.Views
 		public event EventHandler<TouchEventArgs> Touch;
 		public event EventHandler<ViewAttachedToWindowEventArgs> ViewAttachedToWindow;
 		public event EventHandler<ViewDetachedFromWindowEventArgs> ViewDetachedFromWindow;
+		public event EventHandler<CapturedPointerEventArgs> CapturedPointer;
+		public event EventHandler<UnhandledKeyEventEventArgs> UnhandledKeyEvent;
 
 		public class ContextClickEventArgs : EventArgs { }
 		public class CreateContextMenuEventArgs : EventArgs { }
@@ -44,6 +46,8 @@ namespace Android.Views
 		public class TouchEventArgs : EventArgs { }
 		public class ViewAttachedToWindowEventArgs : EventArgs { }
 		public class ViewDetachedFromWindowEventArgs : EventArgs { }
+		public class CapturedPointerEventArgs : EventArgs { }
+		public class UnhandledKeyEventEventArgs : EventArgs { }
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -54,6 +58,9 @@ namespace Android.Views
 
 		public event EventHandler<ChildViewAddedEventArgs> ChildViewAdded;
 		public event EventHandler<ChildViewRemovedEventArgs> ChildViewRemoved;
+		public event EventHandler<Animations.Animation.AnimationStartEventArgs> AnimationStart;
+		public event EventHandler<Animations.Animation.AnimationEndEventArgs> AnimationEnd;
+		public event EventHandler<Animations.Animation.AnimationRepeatEventArgs> AnimationRepeat;
 
 		public class ChildViewAddedEventArgs : EventArgs { }
 		public class ChildViewRemovedEventArgs : EventArgs { }
@@ -69,5 +76,15 @@ namespace Android.Views
 	public partial class ActionProvider : Java.Lang.Object
 	{
 		public ActionProvider (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Views.Animations
+{
+	public partial class Animation
+	{
+		public class AnimationStartEventArgs : EventArgs { }
+		public class AnimationEndEventArgs : EventArgs { }
+		public class AnimationRepeatEventArgs : EventArgs { }
 	}
 }
