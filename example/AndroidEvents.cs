@@ -22,6 +22,20 @@ static class AndroidEvents
 		}
 		DeviceEvents.Raise (text, "Click", EventArgs.Empty); // unsubscribed: nothing arrives
 
+		var toolbar = new Toolbar ();
+		var toolbarEvents = toolbar.Events ();
+		using (toolbarEvents.CapturedPointer.Subscribe (_ => Console.WriteLine ("001: view CapturedPointer")))
+		using (toolbarEvents.UnhandledKeyEvent.Subscribe (_ => Console.WriteLine ("001: view UnhandledKeyEvent")))
+		using (toolbarEvents.AnimationStart.Subscribe (_ => Console.WriteLine ("001: view group AnimationStart")))
+		using (toolbarEvents.AnimationRepeat.Subscribe (_ => Console.WriteLine ("001: view group AnimationRepeat")))
+		using (toolbarEvents.AnimationEnd.Subscribe (_ => Console.WriteLine ("001: view group AnimationEnd"))) {
+			DeviceEvents.Raise (toolbar, "CapturedPointer", new View.CapturedPointerEventArgs ());
+			DeviceEvents.Raise (toolbar, "UnhandledKeyEvent", new View.UnhandledKeyEventEventArgs ());
+			DeviceEvents.Raise (toolbar, "AnimationStart", new Android.Views.Animations.Animation.AnimationStartEventArgs ());
+			DeviceEvents.Raise (toolbar, "AnimationRepeat", new Android.Views.Animations.Animation.AnimationRepeatEventArgs ());
+			DeviceEvents.Raise (toolbar, "AnimationEnd", new Android.Views.Animations.Animation.AnimationEndEventArgs ());
+		}
+
 		var dialog = new Dialog ();
 		var dialogEvents = dialog.Events ();
 		using (dialogEvents.ShowEvent.Subscribe (_ => Console.WriteLine ("001: dialog ShowEvent")))
