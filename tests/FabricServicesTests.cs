@@ -112,6 +112,8 @@ public class FabricServicesTests
 		Assert.Equal (2, values.Length);
 		Assert.All (values, v => Assert.IsType<CommonUtils.Architecture> (v));
 		Assert.Equal (9, CommonUtils.CpuArchitectureInt);
+		JavaRuntime.Register (arch, "valueOf", "(Ljava/lang/String;)Lio/fabric/sdk/android/services/common/CommonUtils$Architecture;", c => JavaRuntime.New (arch, ((JavaInstance) c.Args [0]).Value));
+		Assert.Equal ("ARM64", JavaRuntime.Deref (CommonUtils.Architecture.ValueOf ("ARM64").Handle).Value);
 	}
 
 	[Fact]

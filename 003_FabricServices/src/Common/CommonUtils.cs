@@ -980,10 +980,10 @@ namespace Fabric.Services.Common
                 return (Fabric.Services.Common.CommonUtils.Architecture[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (Fabric.Services.Common.CommonUtils.Architecture));
             }
 
-            [global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+            [global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lio/fabric/sdk/android/services/common/CommonUtils$Architecture;", "")]
             public static unsafe global::Java.Lang.Enum? ValueOf (string? name)
             {
-                const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+                const string __id = "valueOf.(Ljava/lang/String;)Lio/fabric/sdk/android/services/common/CommonUtils$Architecture;";
                 IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
                 try {
                     var __args = stackalloc JniArgumentValue [1];
