@@ -125,7 +125,7 @@ namespace Crashlytics.Answers
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// Null passes a zero handle. score keeps owning its handle, so nothing is freed here.
-			__args [0] = new JniArgumentValue ((object) score == null ? IntPtr.Zero : ((global::Java.Lang.Object) score).Handle);
+			__args [0] = new JniArgumentValue (score == null ? IntPtr.Zero : ((global::Java.Lang.Object) score).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("putScore.(Ljava/lang/Number;)Lcom/crashlytics/android/answers/LevelEndEvent;", this, __args);
 			return global::Java.Lang.Object.GetObject<global::Crashlytics.Answers.LevelEndEvent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}

@@ -91,7 +91,7 @@ namespace Crashlytics.Answers
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// Null passes a zero handle, so Java receives null. currency keeps owning its handle,
 			// so nothing is freed.
-			__args [0] = new JniArgumentValue ((object) currency == null ? IntPtr.Zero : ((global::Java.Lang.Object) currency).Handle);
+			__args [0] = new JniArgumentValue (currency == null ? IntPtr.Zero : ((global::Java.Lang.Object) currency).Handle);
 			// The encoded name and signature must match the Java method exactly, or the lookup
 			// fails when first called.
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("putCurrency.(Ljava/util/Currency;)Lcom/crashlytics/android/answers/PurchaseEvent;", this, __args);
@@ -202,7 +202,7 @@ namespace Crashlytics.Answers
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// Null passes a zero handle. itemPrice keeps owning its handle, so nothing is freed
 			// here.
-			__args [0] = new JniArgumentValue ((object) itemPrice == null ? IntPtr.Zero : ((global::Java.Lang.Object) itemPrice).Handle);
+			__args [0] = new JniArgumentValue (itemPrice == null ? IntPtr.Zero : ((global::Java.Lang.Object) itemPrice).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("putItemPrice.(Ljava/math/BigDecimal;)Lcom/crashlytics/android/answers/PurchaseEvent;", this, __args);
 			return global::Java.Lang.Object.GetObject<global::Crashlytics.Answers.PurchaseEvent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}

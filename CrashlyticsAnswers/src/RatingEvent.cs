@@ -54,10 +54,10 @@ namespace Crashlytics.Answers {
 
 			// Passing GetType() lets a managed subclass get an instance of its own Java type
 			// rather than of RatingEvent.
-			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle has to be set before FinishCreateInstance runs the Java constructor, so
 			// that calls back from Java during construction find this object.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -51,10 +51,10 @@ namespace Crashlytics.Answers {
 
 			// GetType() is used rather than typeof (ShareEvent), so a subclass gets its own Java
 			// type.
-			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// Must come before FinishCreateInstance, because the Java constructor may call back
 			// into this object.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -39,10 +39,10 @@ namespace Crashlytics.Answers {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// Set before FinishCreateInstance so that calls from the Java constructor reach this
 			// object.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -48,13 +48,13 @@ namespace Crashlytics.Answers
 			if (Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference native__p;
+			global::Java.Interop.JniObjectReference __r;
 			// GetType() is passed so that a managed subclass builds its own Java type rather than
 			// always this base class.
-			native__p = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			__r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle must be set before FinishCreateInstance runs the Java constructor,
 			// because that call needs this peer bound to the new object.
-			SetHandle (native__p.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -92,7 +92,7 @@ namespace Crashlytics.Answers
 			const string __id = "putCurrency.(Ljava/util/Currency;)Lcom/crashlytics/android/answers/StartCheckoutEvent;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null currency is passed to Java as a null reference.
-			__args [0] = new JniArgumentValue (((object) currency) == null ? IntPtr.Zero : ((global::Java.Lang.Object) currency).Handle);
+			__args [0] = new JniArgumentValue (currency == null ? IntPtr.Zero : ((global::Java.Lang.Object) currency).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			// The wrapper takes ownership of the returned local reference, so it must not be
 			// released again here.
@@ -153,7 +153,7 @@ namespace Crashlytics.Answers
 			const string __id = "putTotalPrice.(Ljava/math/BigDecimal;)Lcom/crashlytics/android/answers/StartCheckoutEvent;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null price is passed to Java as a null reference.
-			__args [0] = new JniArgumentValue (((object) totalPrice) == null ? IntPtr.Zero : ((global::Java.Lang.Object) totalPrice).Handle);
+			__args [0] = new JniArgumentValue (totalPrice == null ? IntPtr.Zero : ((global::Java.Lang.Object) totalPrice).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<global::Crashlytics.Answers.StartCheckoutEvent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}

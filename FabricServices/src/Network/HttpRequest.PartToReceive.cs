@@ -497,7 +497,7 @@ namespace Fabric.Services.Network
 		public virtual unsafe HttpRequest Receive(Java.IO.File file)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-			__args[0] = new JniArgumentValue((object)file == null ? IntPtr.Zero : ((Java.Lang.Object)file).Handle);
+			__args[0] = new JniArgumentValue(file == null ? IntPtr.Zero : ((Java.Lang.Object)file).Handle);
 			return Java.Lang.Object.GetObject<HttpRequest>(_members.InstanceMethods.InvokeVirtualObjectMethod("receive.(Ljava/io/File;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -558,7 +558,7 @@ namespace Fabric.Services.Network
 		public virtual unsafe HttpRequest Receive(Java.IO.PrintStream output)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-			__args[0] = new JniArgumentValue((object)output == null ? IntPtr.Zero : ((Java.Lang.Object)output).Handle);
+			__args[0] = new JniArgumentValue(output == null ? IntPtr.Zero : ((Java.Lang.Object)output).Handle);
 			return Java.Lang.Object.GetObject<HttpRequest>(_members.InstanceMethods.InvokeVirtualObjectMethod("receive.(Ljava/io/PrintStream;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 

@@ -147,7 +147,7 @@ namespace Fabric.Services.Persistence {
 			JValue* __args = stackalloc JValue [1];
 			// The editor's existing handle is passed directly, so no local ref is created here and
 			// none needs deleting. A null editor is sent to Java as null.
-			__args [0] = new JValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			// The Java boolean result is returned unchanged, with no interpretation added here.
 			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_save_Landroid_content_SharedPreferences_Editor_, __args);
 			return __ret;

@@ -45,7 +45,7 @@ namespace Fabric.Services.Persistence {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null kit is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue (((object) kit) == null ? IntPtr.Zero : ((global::Java.Lang.Object) kit).Handle);
+				__args [0] = new JniArgumentValue (kit == null ? IntPtr.Zero : ((global::Java.Lang.Object) kit).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Lio/fabric/sdk/android/Kit;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lio/fabric/sdk/android/Kit;)V", this, __args);

@@ -76,10 +76,10 @@ namespace Fabric.Services.Settings {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				// A null kit or requestFactory is passed to Java as a null reference and is not
 				// rejected here.
-				__args [0] = new JniArgumentValue (((object) kit) == null ? IntPtr.Zero : ((global::Java.Lang.Object) kit).Handle);
+				__args [0] = new JniArgumentValue (kit == null ? IntPtr.Zero : ((global::Java.Lang.Object) kit).Handle);
 				__args [1] = new JniArgumentValue (native_protocolAndHostOverride);
 				__args [2] = new JniArgumentValue (native_url);
-				__args [3] = new JniArgumentValue (((object) requestFactory) == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestFactory).Handle);
+				__args [3] = new JniArgumentValue (requestFactory == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestFactory).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Lio/fabric/sdk/android/Kit;Ljava/lang/String;Ljava/lang/String;Lio/fabric/sdk/android/services/network/HttpRequestFactory;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lio/fabric/sdk/android/Kit;Ljava/lang/String;Ljava/lang/String;Lio/fabric/sdk/android/services/network/HttpRequestFactory;)V", this, __args);
@@ -97,7 +97,7 @@ namespace Fabric.Services.Settings {
 			const string __id = "invoke.(Lio/fabric/sdk/android/services/settings/AppRequestData;)Z";
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			// Dispatch depends on the runtime type. A managed subclass that calls base.Invoke
 			// reaches the Java implementation rather than looping back through the callback.
 			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);

@@ -176,9 +176,8 @@ namespace Crashlytics.Answers {
 				// The argument block lives on the stack and is only valid during the call below.
 				// It must not be kept.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// A null argument becomes a zero handle, which Java receives as null. The cast to
-				// object keeps the null test from using any == overload on the wrapper type.
-				__args [0] = new JniArgumentValue ((object) currency == null ? IntPtr.Zero : ((global::Java.Lang.Object) currency).Handle);
+				// A null argument becomes a zero handle, which Java receives as null.
+				__args [0] = new JniArgumentValue (currency == null ? IntPtr.Zero : ((global::Java.Lang.Object) currency).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The returned local reference is handed over to the wrapper. If Java returns an
 				// object that already has a managed peer, that peer can come back instead of a new
@@ -277,7 +276,7 @@ namespace Crashlytics.Answers {
 			const string __id = "putItemPrice.(Ljava/math/BigDecimal;)Lcom/crashlytics/android/answers/AddToCartEvent;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) itemPrice == null ? IntPtr.Zero : ((global::Java.Lang.Object) itemPrice).Handle);
+				__args [0] = new JniArgumentValue (itemPrice == null ? IntPtr.Zero : ((global::Java.Lang.Object) itemPrice).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Crashlytics.Answers.AddToCartEvent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -400,7 +399,7 @@ namespace Crashlytics.Answers {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_key);
-				__args [1] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [1] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -512,8 +511,8 @@ namespace Crashlytics.Answers {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			// Both arguments go to the start and finish steps. A null object or method is passed
 			// as a zero handle.
-			__args [0] = new JniArgumentValue ((object) logEventInstance == null ? IntPtr.Zero : logEventInstance.Handle);
-			__args [1] = new JniArgumentValue ((object) logEventMethod == null ? IntPtr.Zero : ((global::Java.Lang.Object) logEventMethod).Handle);
+			__args [0] = new JniArgumentValue (logEventInstance == null ? IntPtr.Zero : logEventInstance.Handle);
+			__args [1] = new JniArgumentValue (logEventMethod == null ? IntPtr.Zero : ((global::Java.Lang.Object) logEventMethod).Handle);
 			var __o = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Object;Ljava/lang/reflect/Method;)V", GetType (), __args);
 			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Object;Ljava/lang/reflect/Method;)V", this, __args);
@@ -526,7 +525,7 @@ namespace Crashlytics.Answers {
 			const string __id = "getEventLogger.(Landroid/content/Context;)Lcom/crashlytics/android/answers/EventLogger;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				// Static call, so there is no instance and no virtual dispatch. A null Java result
 				// comes back as null.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
@@ -548,7 +547,7 @@ namespace Crashlytics.Answers {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_eventName);
-				__args [1] = new JniArgumentValue ((object) metadata == null ? IntPtr.Zero : ((global::Java.Lang.Object) metadata).Handle);
+				__args [1] = new JniArgumentValue (metadata == null ? IntPtr.Zero : ((global::Java.Lang.Object) metadata).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_eventName);
@@ -588,7 +587,7 @@ namespace Crashlytics.Answers {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_origin);
 				__args [1] = new JniArgumentValue (native_eventName);
-				__args [2] = new JniArgumentValue ((object) metadata == null ? IntPtr.Zero : ((global::Java.Lang.Object) metadata).Handle);
+				__args [2] = new JniArgumentValue (metadata == null ? IntPtr.Zero : ((global::Java.Lang.Object) metadata).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_origin);
