@@ -48,20 +48,20 @@ namespace Fabric.Services.Common
         /// compile.
         /// </summary>
         [global::Android.Runtime.Register ("GOOGLE_SDK")]
-        public const string GoogleSdk = (string) "google_sdk";
+        public const string GoogleSdk = "google_sdk";
 
         [global::Android.Runtime.Register ("SDK")]
-        public const string Sdk = (string) "sdk";
+        public const string Sdk = "sdk";
 
         /// <summary>
         /// These strings match the standard algorithm names that java.security.MessageDigest
         /// accepts.
         /// </summary>
         [global::Android.Runtime.Register ("SHA1_INSTANCE")]
-        public const string Sha1Instance = (string) "SHA-1";
+        public const string Sha1Instance = "SHA-1";
 
         [global::Android.Runtime.Register ("SHA256_INSTANCE")]
-        public const string Sha256Instance = (string) "SHA-256";
+        public const string Sha256Instance = "SHA-256";
 
         /// <summary>
         /// This is the raw JNI class handle, owned by _members, and callers must not delete it.

@@ -545,7 +545,7 @@ namespace Fabric.Services.Events {
 		public const int MaxFilesInBatch = (int) 1;
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.events']/class[@name='EventsFilesManager']/field[@name='ROLL_OVER_FILE_NAME_SEPARATOR']"
 		[Register ("ROLL_OVER_FILE_NAME_SEPARATOR")]
-		public const string RollOverFileNameSeparator = (string) "_";
+		public const string RollOverFileNameSeparator = "_";
 
 		// Field IDs belong to the class rather than an instance, so one static value serves all
 		// instances once looked up.

@@ -544,10 +544,10 @@ namespace Fabric.Services.Events
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-			// The interface is cast through object to Java.Lang.Object to reach its handle. An
+			// The interface is cast to Java.Lang.Object to reach its handle. An
 			// IFileRollOverManager implementation that does not derive from Java.Lang.Object
 			// throws InvalidCastException here, before any Java object is created.
-			__args [1] = new JniArgumentValue ((fileRollOverManager == null) ? IntPtr.Zero : ((global::Java.Lang.Object) (object) fileRollOverManager).Handle);
+			__args [1] = new JniArgumentValue ((fileRollOverManager == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fileRollOverManager).Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// Construction completes only after the handle is bound to this managed peer.

@@ -420,7 +420,7 @@ namespace Fabric
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android']/class[@name='Fabric']/field[@name='TAG']"
 		[Register ("TAG")]
-		public const string Tag = (string) "Fabric";
+		public const string Tag = "Fabric";
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.fabric.sdk.android']/class[@name='Fabric']/class[@name='Builder']"
 		[global::Android.Runtime.Register ("io/fabric/sdk/android/Fabric$Builder", DoNotGenerateAcw=true)]

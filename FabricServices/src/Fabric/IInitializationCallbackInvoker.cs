@@ -95,7 +95,7 @@ namespace Fabric
 			if (id_failure_Ljava_lang_Exception_ == IntPtr.Zero)
 				id_failure_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "failure", "(Ljava/lang/Exception;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_failure_Ljava_lang_Exception_, __args);
 		}
 		static Delegate cb_success_Ljava_lang_Object_;
@@ -122,7 +122,7 @@ namespace Fabric
 				id_success_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "success", "(Ljava/lang/Object;)V");
 			// ToLocalJniHandle creates a new local reference for the argument. It is deleted after
 			// the call, so repeated calls do not fill the local reference table.
-			IntPtr native_p0 = JNIEnv.ToLocalJniHandle ((Android.Runtime.IJavaObject) p0);
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			JNIEnv.CallVoidMethod (Handle, id_success_Ljava_lang_Object_, __args);

@@ -76,7 +76,7 @@ namespace Fabric
 			
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null exception is passed to Java as a null reference.
-			__args [0] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((Java.Lang.Throwable) exception).Handle);
+			__args [0] = new JniArgumentValue (exception == null ? IntPtr.Zero : exception.Handle);
 			// The call is dispatched virtually on the Java side, so any Java override of failure
 			// runs.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -113,7 +113,7 @@ namespace Fabric
 		/// </summary>
 		void global::Fabric.IInitializationCallback.Success (Java.Lang.Object p0)
 		{
-			Success (Java.Interop.JavaObjectExtensions.JavaCast<Java.Lang.Object> (p0));
+			Success (p0);
 		}
 
 	}

@@ -197,7 +197,7 @@ namespace Fabric.Services.Network
 			// No new reference is made for output. Its existing Handle is passed, so there is
 			// nothing to delete, and a null output reaches Java as null.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (((object) output) != null ? ((global::Java.Lang.Object) output).Handle : IntPtr.Zero);
+			__args [0] = new JniArgumentValue (output != null ? ((global::Java.Lang.Object) output).Handle : IntPtr.Zero);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("body.(Ljava/util/concurrent/atomic/AtomicReference;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, __args);
 			return global::Java.Lang.Object.GetObject<global::Fabric.Services.Network.HttpRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
@@ -230,7 +230,7 @@ namespace Fabric.Services.Network
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// As in the one-argument overload, a null output is sent as IntPtr.Zero, which
 				// Java sees as null.
-				__args [0] = new JniArgumentValue (((object) output) != null ? ((global::Java.Lang.Object) output).Handle : IntPtr.Zero);
+				__args [0] = new JniArgumentValue (output != null ? ((global::Java.Lang.Object) output).Handle : IntPtr.Zero);
 				__args [1] = new JniArgumentValue (native_charset);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("body.(Ljava/util/concurrent/atomic/AtomicReference;Ljava/lang/String;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Fabric.Services.Network.HttpRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -610,7 +610,7 @@ namespace Fabric.Services.Network
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null output is sent as IntPtr.Zero, and the existing Handle is used otherwise, so
 			// nothing is released afterward.
-			__args [0] = new JniArgumentValue (((object) output) != null ? ((global::Java.Lang.Object) output).Handle : IntPtr.Zero);
+			__args [0] = new JniArgumentValue (output != null ? ((global::Java.Lang.Object) output).Handle : IntPtr.Zero);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("code.(Ljava/util/concurrent/atomic/AtomicInteger;)Lio/fabric/sdk/android/services/network/HttpRequest;", this, __args);
 			return global::Java.Lang.Object.GetObject<global::Fabric.Services.Network.HttpRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}

@@ -277,12 +277,12 @@ namespace Fabric.Services.Network
 			// A null url is passed on as a null CharSequence. The temporary Java string is
 			// disposed after the call, which releases its peer right away instead of at
 			// collection.
-			global::Java.Lang.String native_url = (url is null) ? null : new global::Java.Lang.String (url);
-			global::Fabric.Services.Network.HttpRequest __ret = Get (native_url);
+			global::Java.Lang.String jls_url = (url is null) ? null : new global::Java.Lang.String (url);
+			global::Fabric.Services.Network.HttpRequest __ret = Get (jls_url);
 			// Dispose runs only when Get returns normally. If Get throws, the temporary string is
 			// left for the garbage collector.
-			if (native_url != null)
-				native_url.Dispose ();
+			if (jls_url != null)
+				jls_url.Dispose ();
 			return __ret;
 		}
 
@@ -319,10 +319,10 @@ namespace Fabric.Services.Network
 		{
 			// A null baseUrl is passed through as null. The temporary Java string is disposed once
 			// the call has returned.
-			global::Java.Lang.String native_baseUrl = (baseUrl is null) ? null : new global::Java.Lang.String (baseUrl);
-			global::Fabric.Services.Network.HttpRequest __ret = Get (native_baseUrl, encode, @params);
-			if (native_baseUrl != null)
-				native_baseUrl.Dispose ();
+			global::Java.Lang.String jls_baseUrl = (baseUrl is null) ? null : new global::Java.Lang.String (baseUrl);
+			global::Fabric.Services.Network.HttpRequest __ret = Get (jls_baseUrl, encode, @params);
+			if (jls_baseUrl != null)
+				jls_baseUrl.Dispose ();
 			return __ret;
 		}
 
@@ -354,10 +354,10 @@ namespace Fabric.Services.Network
 		public static unsafe global::Fabric.Services.Network.HttpRequest Get (string baseUrl, global::System.Collections.Generic.IDictionary<object, object> @params, bool encode)
 		{
 			// This wraps the base url as a Java string only for the call, then disposes it.
-			global::Java.Lang.String native_baseUrl = (baseUrl is null) ? null : new global::Java.Lang.String (baseUrl);
-			global::Fabric.Services.Network.HttpRequest __ret = Get (native_baseUrl, @params, encode);
-			if (native_baseUrl != null)
-				native_baseUrl.Dispose ();
+			global::Java.Lang.String jls_baseUrl = (baseUrl is null) ? null : new global::Java.Lang.String (baseUrl);
+			global::Fabric.Services.Network.HttpRequest __ret = Get (jls_baseUrl, @params, encode);
+			if (jls_baseUrl != null)
+				jls_baseUrl.Dispose ();
 			return __ret;
 		}
 
@@ -487,10 +487,10 @@ namespace Fabric.Services.Network
 		{
 			// A null url is passed through as null. The temporary Java string is disposed after
 			// Head returns.
-			global::Java.Lang.String native_url = (url is null) ? null : new global::Java.Lang.String (url);
-			global::Fabric.Services.Network.HttpRequest __ret = Head (native_url);
-			if (native_url != null)
-				native_url.Dispose ();
+			global::Java.Lang.String jls_url = (url is null) ? null : new global::Java.Lang.String (url);
+			global::Fabric.Services.Network.HttpRequest __ret = Head (jls_url);
+			if (jls_url != null)
+				jls_url.Dispose ();
 			return __ret;
 		}
 
@@ -526,10 +526,10 @@ namespace Fabric.Services.Network
 		public static unsafe global::Fabric.Services.Network.HttpRequest Head (string baseUrl, bool encode, params global::Java.Lang.Object[] @params)
 		{
 			// The base url is wrapped only for the call, and null is passed through unchanged.
-			global::Java.Lang.String native_baseUrl = (baseUrl is null) ? null : new global::Java.Lang.String (baseUrl);
-			global::Fabric.Services.Network.HttpRequest __ret = Head (native_baseUrl, encode, @params);
-			if (native_baseUrl != null)
-				native_baseUrl.Dispose ();
+			global::Java.Lang.String jls_baseUrl = (baseUrl is null) ? null : new global::Java.Lang.String (baseUrl);
+			global::Fabric.Services.Network.HttpRequest __ret = Head (jls_baseUrl, encode, @params);
+			if (jls_baseUrl != null)
+				jls_baseUrl.Dispose ();
 			return __ret;
 		}
 
@@ -560,10 +560,10 @@ namespace Fabric.Services.Network
 		public static unsafe global::Fabric.Services.Network.HttpRequest Head (string baseUrl, global::System.Collections.Generic.IDictionary<object, object> @params, bool encode)
 		{
 			// The temporary Java string for the base url is disposed after the call.
-			global::Java.Lang.String native_baseUrl = (baseUrl is null) ? null : new global::Java.Lang.String (baseUrl);
-			global::Fabric.Services.Network.HttpRequest __ret = Head (native_baseUrl, @params, encode);
-			if (native_baseUrl != null)
-				native_baseUrl.Dispose ();
+			global::Java.Lang.String jls_baseUrl = (baseUrl is null) ? null : new global::Java.Lang.String (baseUrl);
+			global::Fabric.Services.Network.HttpRequest __ret = Head (jls_baseUrl, @params, encode);
+			if (jls_baseUrl != null)
+				jls_baseUrl.Dispose ();
 			return __ret;
 		}
 

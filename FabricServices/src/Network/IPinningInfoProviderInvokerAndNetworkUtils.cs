@@ -249,7 +249,7 @@ namespace Fabric.Services.Network
     {
         // Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.network']/class[@name='UrlUtils']/field[@name='UTF8']"
         [Register ("UTF8")]
-        public const string Utf8 = (string) "UTF8";
+        public const string Utf8 = "UTF8";
 
         internal static IntPtr class_ref {
             get {

@@ -20,11 +20,11 @@ namespace Fabric.Services.Settings
 		/// calling code and the Java class is not consulted at run time.
 		/// </summary>
 		[Register ("STATUS_ACTIVATED")]
-		public const string StatusActivated = (string) "activated";
+		public const string StatusActivated = "activated";
 		[Register ("STATUS_CONFIGURED")]
-		public const string StatusConfigured = (string) "configured";
+		public const string StatusConfigured = "configured";
 		[Register ("STATUS_NEW")]
-		public const string StatusNew = (string) "new";
+		public const string StatusNew = "new";
 		[Register ("icon")]
 		public global::Fabric.Services.Settings.AppIconSettingsData Icon {
 			get {

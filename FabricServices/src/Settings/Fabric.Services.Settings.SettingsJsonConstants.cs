@@ -23,7 +23,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_FLUSH_INTERVAL_SECS_KEY']"
 		[Register ("ANALYTICS_FLUSH_INTERVAL_SECS_KEY")]
-		public const string AnalyticsFlushIntervalSecsKey = (string) "flush_interval_secs";
+		public const string AnalyticsFlushIntervalSecsKey = "flush_interval_secs";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_FLUSH_ON_BACKGROUND_DEFAULT']"
 		[Register ("ANALYTICS_FLUSH_ON_BACKGROUND_DEFAULT")]
@@ -31,7 +31,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_FLUSH_ON_BACKGROUND_KEY']"
 		[Register ("ANALYTICS_FLUSH_ON_BACKGROUND_KEY")]
-		public const string AnalyticsFlushOnBackgroundKey = (string) "flush_on_background";
+		public const string AnalyticsFlushOnBackgroundKey = "flush_on_background";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_FORWARD_TO_GOOGLE_ANALYTICS_DEFAULT']"
 		[Register ("ANALYTICS_FORWARD_TO_GOOGLE_ANALYTICS_DEFAULT")]
@@ -39,7 +39,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_FORWARD_TO_GOOGLE_ANALYTICS_KEY']"
 		[Register ("ANALYTICS_FORWARD_TO_GOOGLE_ANALYTICS_KEY")]
-		public const string AnalyticsForwardToGoogleAnalyticsKey = (string) "forward_to_google_analytics";
+		public const string AnalyticsForwardToGoogleAnalyticsKey = "forward_to_google_analytics";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_INCLUDE_PURCHASE_EVENTS_IN_FORWARDED_EVENTS_DEFAULT']"
 		[Register ("ANALYTICS_INCLUDE_PURCHASE_EVENTS_IN_FORWARDED_EVENTS_DEFAULT")]
@@ -47,11 +47,11 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_INCLUDE_PURCHASE_EVENTS_IN_FORWARDED_EVENTS_KEY']"
 		[Register ("ANALYTICS_INCLUDE_PURCHASE_EVENTS_IN_FORWARDED_EVENTS_KEY")]
-		public const string AnalyticsIncludePurchaseEventsInForwardedEventsKey = (string) "include_purchase_events_in_forwarded_events";
+		public const string AnalyticsIncludePurchaseEventsInForwardedEventsKey = "include_purchase_events_in_forwarded_events";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_KEY']"
 		[Register ("ANALYTICS_KEY")]
-		public const string AnalyticsKey = (string) "analytics";
+		public const string AnalyticsKey = "analytics";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_BYTE_SIZE_PER_FILE_DEFAULT']"
 		[Register ("ANALYTICS_MAX_BYTE_SIZE_PER_FILE_DEFAULT")]
@@ -59,7 +59,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_BYTE_SIZE_PER_FILE_KEY']"
 		[Register ("ANALYTICS_MAX_BYTE_SIZE_PER_FILE_KEY")]
-		public const string AnalyticsMaxByteSizePerFileKey = (string) "max_byte_size_per_file";
+		public const string AnalyticsMaxByteSizePerFileKey = "max_byte_size_per_file";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_FILE_COUNT_PER_SEND_DEFAULT']"
 		[Register ("ANALYTICS_MAX_FILE_COUNT_PER_SEND_DEFAULT")]
@@ -67,7 +67,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_FILE_COUNT_PER_SEND_KEY']"
 		[Register ("ANALYTICS_MAX_FILE_COUNT_PER_SEND_KEY")]
-		public const string AnalyticsMaxFileCountPerSendKey = (string) "max_file_count_per_send";
+		public const string AnalyticsMaxFileCountPerSendKey = "max_file_count_per_send";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_PENDING_SEND_FILE_COUNT_DEFAULT']"
 		[Register ("ANALYTICS_MAX_PENDING_SEND_FILE_COUNT_DEFAULT")]
@@ -75,7 +75,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_PENDING_SEND_FILE_COUNT_KEY']"
 		[Register ("ANALYTICS_MAX_PENDING_SEND_FILE_COUNT_KEY")]
-		public const string AnalyticsMaxPendingSendFileCountKey = (string) "max_pending_send_file_count";
+		public const string AnalyticsMaxPendingSendFileCountKey = "max_pending_send_file_count";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_SAMPLING_RATE_DEFAULT']"
 		[Register ("ANALYTICS_SAMPLING_RATE_DEFAULT")]
@@ -83,7 +83,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_SAMPLING_RATE_KEY']"
 		[Register ("ANALYTICS_SAMPLING_RATE_KEY")]
-		public const string AnalyticsSamplingRateKey = (string) "sampling_rate";
+		public const string AnalyticsSamplingRateKey = "sampling_rate";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_TRACK_CUSTOM_EVENTS_DEFAULT']"
 		[Register ("ANALYTICS_TRACK_CUSTOM_EVENTS_DEFAULT")]
@@ -91,7 +91,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_TRACK_CUSTOM_EVENTS_KEY']"
 		[Register ("ANALYTICS_TRACK_CUSTOM_EVENTS_KEY")]
-		public const string AnalyticsTrackCustomEventsKey = (string) "track_custom_events";
+		public const string AnalyticsTrackCustomEventsKey = "track_custom_events";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_TRACK_PREDEFINED_EVENTS_DEFAULT']"
 		[Register ("ANALYTICS_TRACK_PREDEFINED_EVENTS_DEFAULT")]
@@ -99,39 +99,39 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_TRACK_PREDEFINED_EVENTS_KEY']"
 		[Register ("ANALYTICS_TRACK_PREDEFINED_EVENTS_KEY")]
-		public const string AnalyticsTrackPredefinedEventsKey = (string) "track_predefined_events";
+		public const string AnalyticsTrackPredefinedEventsKey = "track_predefined_events";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_URL_DEFAULT']"
 		[Register ("ANALYTICS_URL_DEFAULT")]
-		public const string AnalyticsUrlDefault = (string) "https://e.crashlytics.com/spi/v2/events";
+		public const string AnalyticsUrlDefault = "https://e.crashlytics.com/spi/v2/events";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_URL_KEY']"
 		[Register ("ANALYTICS_URL_KEY")]
-		public const string AnalyticsUrlKey = (string) "url";
+		public const string AnalyticsUrlKey = "url";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='APP_ICON_KEY']"
 		[Register ("APP_ICON_KEY")]
-		public const string AppIconKey = (string) "icon";
+		public const string AppIconKey = "icon";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='APP_IDENTIFIER_KEY']"
 		[Register ("APP_IDENTIFIER_KEY")]
-		public const string AppIdentifierKey = (string) "identifier";
+		public const string AppIdentifierKey = "identifier";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='APP_KEY']"
 		[Register ("APP_KEY")]
-		public const string AppKey = (string) "app";
+		public const string AppKey = "app";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='APP_NDK_REPORTS_URL_KEY']"
 		[Register ("APP_NDK_REPORTS_URL_KEY")]
-		public const string AppNdkReportsUrlKey = (string) "ndk_reports_url";
+		public const string AppNdkReportsUrlKey = "ndk_reports_url";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='APP_REPORTS_URL_KEY']"
 		[Register ("APP_REPORTS_URL_KEY")]
-		public const string AppReportsUrlKey = (string) "reports_url";
+		public const string AppReportsUrlKey = "reports_url";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='APP_STATUS_KEY']"
 		[Register ("APP_STATUS_KEY")]
-		public const string AppStatusKey = (string) "status";
+		public const string AppStatusKey = "status";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='APP_UPDATE_REQUIRED_DEFAULT']"
 		[Register ("APP_UPDATE_REQUIRED_DEFAULT")]
@@ -139,23 +139,23 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='APP_UPDATE_REQUIRED_KEY']"
 		[Register ("APP_UPDATE_REQUIRED_KEY")]
-		public const string AppUpdateRequiredKey = (string) "update_required";
+		public const string AppUpdateRequiredKey = "update_required";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='APP_URL_KEY']"
 		[Register ("APP_URL_KEY")]
-		public const string AppUrlKey = (string) "url";
+		public const string AppUrlKey = "url";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='BETA_KEY']"
 		[Register ("BETA_KEY")]
-		public const string BetaKey = (string) "beta";
+		public const string BetaKey = "beta";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='BETA_UPDATE_ENDPOINT']"
 		[Register ("BETA_UPDATE_ENDPOINT")]
-		public const string BetaUpdateEndpoint = (string) "update_endpoint";
+		public const string BetaUpdateEndpoint = "update_endpoint";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='BETA_UPDATE_SUSPEND_DURATION']"
 		[Register ("BETA_UPDATE_SUSPEND_DURATION")]
-		public const string BetaUpdateSuspendDuration = (string) "update_suspend_duration";
+		public const string BetaUpdateSuspendDuration = "update_suspend_duration";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='BETA_UPDATE_SUSPEND_DURATION_DEFAULT']"
 		[Register ("BETA_UPDATE_SUSPEND_DURATION_DEFAULT")]
@@ -163,11 +163,11 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='CACHE_DURATION_KEY']"
 		[Register ("CACHE_DURATION_KEY")]
-		public const string CacheDurationKey = (string) "cache_duration";
+		public const string CacheDurationKey = "cache_duration";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='EXPIRES_AT_KEY']"
 		[Register ("EXPIRES_AT_KEY")]
-		public const string ExpiresAtKey = (string) "expires_at";
+		public const string ExpiresAtKey = "expires_at";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_ANALYTICS_DEFAULT']"
 		[Register ("FEATURES_COLLECT_ANALYTICS_DEFAULT")]
@@ -175,7 +175,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_ANALYTICS_KEY']"
 		[Register ("FEATURES_COLLECT_ANALYTICS_KEY")]
-		public const string FeaturesCollectAnalyticsKey = (string) "collect_analytics";
+		public const string FeaturesCollectAnalyticsKey = "collect_analytics";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_LOGGED_EXCEPTIONS_DEFAULT']"
 		[Register ("FEATURES_COLLECT_LOGGED_EXCEPTIONS_DEFAULT")]
@@ -183,7 +183,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_LOGGED_EXCEPTIONS_KEY']"
 		[Register ("FEATURES_COLLECT_LOGGED_EXCEPTIONS_KEY")]
-		public const string FeaturesCollectLoggedExceptionsKey = (string) "collect_logged_exceptions";
+		public const string FeaturesCollectLoggedExceptionsKey = "collect_logged_exceptions";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_REPORTS_DEFAULT']"
 		[Register ("FEATURES_COLLECT_REPORTS_DEFAULT")]
@@ -191,7 +191,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_REPORTS_KEY']"
 		[Register ("FEATURES_COLLECT_REPORTS_KEY")]
-		public const string FeaturesCollectReportsKey = (string) "collect_reports";
+		public const string FeaturesCollectReportsKey = "collect_reports";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_FIREBASE_CRASHLYTICS_ENABLED_DEFAULT']"
 		[Register ("FEATURES_FIREBASE_CRASHLYTICS_ENABLED_DEFAULT")]
@@ -199,11 +199,11 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_FIREBASE_CRASHLYTICS_ENABLED_KEY']"
 		[Register ("FEATURES_FIREBASE_CRASHLYTICS_ENABLED_KEY")]
-		public const string FeaturesFirebaseCrashlyticsEnabledKey = (string) "firebase_crashlytics_enabled";
+		public const string FeaturesFirebaseCrashlyticsEnabledKey = "firebase_crashlytics_enabled";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_KEY']"
 		[Register ("FEATURES_KEY")]
-		public const string FeaturesKey = (string) "features";
+		public const string FeaturesKey = "features";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_PROMPT_ENABLED_DEFAULT']"
 		[Register ("FEATURES_PROMPT_ENABLED_DEFAULT")]
@@ -211,59 +211,59 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_PROMPT_ENABLED_KEY']"
 		[Register ("FEATURES_PROMPT_ENABLED_KEY")]
-		public const string FeaturesPromptEnabledKey = (string) "prompt_enabled";
+		public const string FeaturesPromptEnabledKey = "prompt_enabled";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ICON_HASH_KEY']"
 		[Register ("ICON_HASH_KEY")]
-		public const string IconHashKey = (string) "hash";
+		public const string IconHashKey = "hash";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ICON_HEIGHT_KEY']"
 		[Register ("ICON_HEIGHT_KEY")]
-		public const string IconHeightKey = (string) "height";
+		public const string IconHeightKey = "height";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ICON_PRERENDERED_KEY']"
 		[Register ("ICON_PRERENDERED_KEY")]
-		public const string IconPrerenderedKey = (string) "prerendered";
+		public const string IconPrerenderedKey = "prerendered";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ICON_WIDTH_KEY']"
 		[Register ("ICON_WIDTH_KEY")]
-		public const string IconWidthKey = (string) "width";
+		public const string IconWidthKey = "width";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_ALWAYS_SEND_BUTTON_TITLE_DEFAULT']"
 		[Register ("PROMPT_ALWAYS_SEND_BUTTON_TITLE_DEFAULT")]
-		public const string PromptAlwaysSendButtonTitleDefault = (string) "Always Send";
+		public const string PromptAlwaysSendButtonTitleDefault = "Always Send";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_ALWAYS_SEND_BUTTON_TITLE_KEY']"
 		[Register ("PROMPT_ALWAYS_SEND_BUTTON_TITLE_KEY")]
-		public const string PromptAlwaysSendButtonTitleKey = (string) "always_send_button_title";
+		public const string PromptAlwaysSendButtonTitleKey = "always_send_button_title";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_CANCEL_BUTTON_TITLE_DEFAULT']"
 		[Register ("PROMPT_CANCEL_BUTTON_TITLE_DEFAULT")]
-		public const string PromptCancelButtonTitleDefault = (string) "Don't Send";
+		public const string PromptCancelButtonTitleDefault = "Don't Send";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_CANCEL_BUTTON_TITLE_KEY']"
 		[Register ("PROMPT_CANCEL_BUTTON_TITLE_KEY")]
-		public const string PromptCancelButtonTitleKey = (string) "cancel_button_title";
+		public const string PromptCancelButtonTitleKey = "cancel_button_title";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_KEY']"
 		[Register ("PROMPT_KEY")]
-		public const string PromptKey = (string) "prompt";
+		public const string PromptKey = "prompt";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_MESSAGE_DEFAULT']"
 		[Register ("PROMPT_MESSAGE_DEFAULT")]
-		public const string PromptMessageDefault = (string) "Looks like we crashed! Please help us fix the problem by sending a crash report.";
+		public const string PromptMessageDefault = "Looks like we crashed! Please help us fix the problem by sending a crash report.";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_MESSAGE_KEY']"
 		[Register ("PROMPT_MESSAGE_KEY")]
-		public const string PromptMessageKey = (string) "message";
+		public const string PromptMessageKey = "message";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_SEND_BUTTON_TITLE_DEFAULT']"
 		[Register ("PROMPT_SEND_BUTTON_TITLE_DEFAULT")]
-		public const string PromptSendButtonTitleDefault = (string) "Send";
+		public const string PromptSendButtonTitleDefault = "Send";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_SEND_BUTTON_TITLE_KEY']"
 		[Register ("PROMPT_SEND_BUTTON_TITLE_KEY")]
-		public const string PromptSendButtonTitleKey = (string) "send_button_title";
+		public const string PromptSendButtonTitleKey = "send_button_title";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_SHOW_ALWAYS_SEND_BUTTON_DEFAULT']"
 		[Register ("PROMPT_SHOW_ALWAYS_SEND_BUTTON_DEFAULT")]
@@ -271,7 +271,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_SHOW_ALWAYS_SEND_BUTTON_KEY']"
 		[Register ("PROMPT_SHOW_ALWAYS_SEND_BUTTON_KEY")]
-		public const string PromptShowAlwaysSendButtonKey = (string) "show_always_send_button";
+		public const string PromptShowAlwaysSendButtonKey = "show_always_send_button";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_SHOW_CANCEL_BUTTON_DEFAULT']"
 		[Register ("PROMPT_SHOW_CANCEL_BUTTON_DEFAULT")]
@@ -279,19 +279,19 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_SHOW_CANCEL_BUTTON_KEY']"
 		[Register ("PROMPT_SHOW_CANCEL_BUTTON_KEY")]
-		public const string PromptShowCancelButtonKey = (string) "show_cancel_button";
+		public const string PromptShowCancelButtonKey = "show_cancel_button";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_TITLE_DEFAULT']"
 		[Register ("PROMPT_TITLE_DEFAULT")]
-		public const string PromptTitleDefault = (string) "Send Crash Report?";
+		public const string PromptTitleDefault = "Send Crash Report?";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_TITLE_KEY']"
 		[Register ("PROMPT_TITLE_KEY")]
-		public const string PromptTitleKey = (string) "title";
+		public const string PromptTitleKey = "title";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SESSION_KEY']"
 		[Register ("SESSION_KEY")]
-		public const string SessionKey = (string) "session";
+		public const string SessionKey = "session";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_CACHE_DURATION_DEFAULT']"
 		[Register ("SETTINGS_CACHE_DURATION_DEFAULT")]
@@ -303,7 +303,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_IDENTIFIER_MASK_KEY']"
 		[Register ("SETTINGS_IDENTIFIER_MASK_KEY")]
-		public const string SettingsIdentifierMaskKey = (string) "identifier_mask";
+		public const string SettingsIdentifierMaskKey = "identifier_mask";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_LOG_BUFFER_SIZE_DEFAULT']"
 		[Register ("SETTINGS_LOG_BUFFER_SIZE_DEFAULT")]
@@ -311,7 +311,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_LOG_BUFFER_SIZE_KEY']"
 		[Register ("SETTINGS_LOG_BUFFER_SIZE_KEY")]
-		public const string SettingsLogBufferSizeKey = (string) "log_buffer_size";
+		public const string SettingsLogBufferSizeKey = "log_buffer_size";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CHAINED_EXCEPTION_DEPTH_DEFAULT']"
 		[Register ("SETTINGS_MAX_CHAINED_EXCEPTION_DEPTH_DEFAULT")]
@@ -319,7 +319,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CHAINED_EXCEPTION_DEPTH_KEY']"
 		[Register ("SETTINGS_MAX_CHAINED_EXCEPTION_DEPTH_KEY")]
-		public const string SettingsMaxChainedExceptionDepthKey = (string) "max_chained_exception_depth";
+		public const string SettingsMaxChainedExceptionDepthKey = "max_chained_exception_depth";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_COMPLETE_SESSIONS_COUNT_DEFAULT']"
 		[Register ("SETTINGS_MAX_COMPLETE_SESSIONS_COUNT_DEFAULT")]
@@ -327,7 +327,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_COMPLETE_SESSIONS_COUNT_KEY']"
 		[Register ("SETTINGS_MAX_COMPLETE_SESSIONS_COUNT_KEY")]
-		public const string SettingsMaxCompleteSessionsCountKey = (string) "max_complete_sessions_count";
+		public const string SettingsMaxCompleteSessionsCountKey = "max_complete_sessions_count";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CUSTOM_EXCEPTION_EVENTS_DEFAULT']"
 		[Register ("SETTINGS_MAX_CUSTOM_EXCEPTION_EVENTS_DEFAULT")]
@@ -335,7 +335,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CUSTOM_EXCEPTION_EVENTS_KEY']"
 		[Register ("SETTINGS_MAX_CUSTOM_EXCEPTION_EVENTS_KEY")]
-		public const string SettingsMaxCustomExceptionEventsKey = (string) "max_custom_exception_events";
+		public const string SettingsMaxCustomExceptionEventsKey = "max_custom_exception_events";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CUSTOM_KEY_VALUE_PAIRS_DEFAULT']"
 		[Register ("SETTINGS_MAX_CUSTOM_KEY_VALUE_PAIRS_DEFAULT")]
@@ -343,7 +343,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CUSTOM_KEY_VALUE_PAIRS_KEY']"
 		[Register ("SETTINGS_MAX_CUSTOM_KEY_VALUE_PAIRS_KEY")]
-		public const string SettingsMaxCustomKeyValuePairsKey = (string) "max_custom_key_value_pairs";
+		public const string SettingsMaxCustomKeyValuePairsKey = "max_custom_key_value_pairs";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_SEND_SESSION_WITHOUT_CRASH_DEFAULT']"
 		[Register ("SETTINGS_SEND_SESSION_WITHOUT_CRASH_DEFAULT")]
@@ -351,11 +351,11 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_SEND_SESSION_WITHOUT_CRASH_KEY']"
 		[Register ("SETTINGS_SEND_SESSION_WITHOUT_CRASH_KEY")]
-		public const string SettingsSendSessionWithoutCrashKey = (string) "send_session_without_crash";
+		public const string SettingsSendSessionWithoutCrashKey = "send_session_without_crash";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_VERSION']"
 		[Register ("SETTINGS_VERSION")]
-		public const string SettingsVersion = (string) "settings_version";
+		public const string SettingsVersion = "settings_version";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_VERSION_DEFAULT']"
 		[Register ("SETTINGS_VERSION_DEFAULT")]
