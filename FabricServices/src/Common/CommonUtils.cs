@@ -26,22 +26,22 @@ namespace Fabric.Services.Common
         /// into every caller, and a change on the Java side needs callers rebuilt.
         /// </summary>
         [global::Android.Runtime.Register ("DEVICE_STATE_BETAOS")]
-        public const int DeviceStateBetaos = (int) 8;
+        public const int DeviceStateBetaos = 8;
 
         [global::Android.Runtime.Register ("DEVICE_STATE_COMPROMISEDLIBRARIES")]
-        public const int DeviceStateCompromisedlibraries = (int) 32;
+        public const int DeviceStateCompromisedlibraries = 32;
 
         [global::Android.Runtime.Register ("DEVICE_STATE_DEBUGGERATTACHED")]
-        public const int DeviceStateDebuggerattached = (int) 4;
+        public const int DeviceStateDebuggerattached = 4;
 
         [global::Android.Runtime.Register ("DEVICE_STATE_ISSIMULATOR")]
-        public const int DeviceStateIssimulator = (int) 1;
+        public const int DeviceStateIssimulator = 1;
 
         [global::Android.Runtime.Register ("DEVICE_STATE_JAILBROKEN")]
-        public const int DeviceStateJailbroken = (int) 2;
+        public const int DeviceStateJailbroken = 2;
 
         [global::Android.Runtime.Register ("DEVICE_STATE_VENDORINTERNAL")]
-        public const int DeviceStateVendorinternal = (int) 16;
+        public const int DeviceStateVendorinternal = 16;
 
         /// <summary>
         /// The string constants are const too, so their text is fixed into callers when they

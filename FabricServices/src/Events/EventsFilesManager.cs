@@ -542,7 +542,7 @@ namespace Fabric.Services.Events {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.events']/class[@name='EventsFilesManager']/field[@name='MAX_FILES_IN_BATCH']"
 		[Register ("MAX_FILES_IN_BATCH")]
-		public const int MaxFilesInBatch = (int) 1;
+		public const int MaxFilesInBatch = 1;
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.events']/class[@name='EventsFilesManager']/field[@name='ROLL_OVER_FILE_NAME_SEPARATOR']"
 		[Register ("ROLL_OVER_FILE_NAME_SEPARATOR")]
 		public const string RollOverFileNameSeparator = "_";

@@ -775,12 +775,12 @@ namespace Fabric.Services.Network {
 		{
 			// Java.Lang.String wraps the text as a Java object that can be passed where an
 			// ICharSequence is expected.
-			global::Java.Lang.String native_url = url == null ? null : new global::Java.Lang.String (url);
-			var __result = global::Fabric.Services.Network.HttpRequest.Options (native_url);
+			global::Java.Lang.String jls_url = url == null ? null : new global::Java.Lang.String (url);
+			var __result = global::Fabric.Services.Network.HttpRequest.Options (jls_url);
 			// The wrapper is disposed straight after the call to release its Java reference. It is
 			// skipped when url was null, because no wrapper was created.
-			if (native_url != null)
-				native_url.Dispose ();
+			if (jls_url != null)
+				jls_url.Dispose ();
 			return __result;
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.fabric.sdk.android.services.network']/class[@name='HttpRequest']/method[@name='options' and count(parameter)=1 and parameter[1][@type='java.net.URL']]"

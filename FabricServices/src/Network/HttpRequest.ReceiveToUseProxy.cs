@@ -295,7 +295,7 @@ namespace Fabric.Services.Network {
 		public HttpRequest Send (string value)
 		{
 			var jls_value = value == null ? null : new Java.Lang.String (value);
-			var __ret = Send ((global::Java.Lang.ICharSequence) jls_value);
+			var __ret = Send (jls_value);
 			if (jls_value != null)
 				jls_value.Dispose ();
 			return __ret;
@@ -443,7 +443,7 @@ namespace Fabric.Services.Network {
 		public static HttpRequest Trace (string url)
 		{
 			var jls_url = url == null ? null : new Java.Lang.String (url);
-			var __ret = Trace ((global::Java.Lang.ICharSequence) jls_url);
+			var __ret = Trace (jls_url);
 			if (jls_url != null)
 				jls_url.Dispose ();
 			return __ret;

@@ -495,9 +495,9 @@ namespace Fabric.Services.Network
 		/// </summary>
 		public static string Append (string url, params Java.Lang.Object[] @params)
 		{
-			global::Java.Lang.String url_ = url == null ? null : new Java.Lang.String (url);
-			var __result = Append (url_, @params);
-			url_?.Dispose ();
+			global::Java.Lang.String jls_url = url == null ? null : new Java.Lang.String (url);
+			var __result = Append (jls_url, @params);
+			jls_url?.Dispose ();
 			return __result;
 		}
 
@@ -525,9 +525,9 @@ namespace Fabric.Services.Network
 		{
 			// Same wrapping as the array overload: the temporary Java string is released after the
 			// call, and a null url stays null.
-			global::Java.Lang.String url_ = url == null ? null : new Java.Lang.String (url);
-			var __result = Append (url_, @params);
-			url_?.Dispose ();
+			global::Java.Lang.String jls_url = url == null ? null : new Java.Lang.String (url);
+			var __result = Append (jls_url, @params);
+			jls_url?.Dispose ();
 			return __result;
 		}
 

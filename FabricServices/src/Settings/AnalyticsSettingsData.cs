@@ -155,7 +155,7 @@ namespace Fabric.Services.Settings
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='AnalyticsSettingsData']/field[@name='DEFAULT_SAMPLING_RATE']"
 		[Register ("DEFAULT_SAMPLING_RATE")]
-		public const int DefaultSamplingRate = (int) 1;
+		public const int DefaultSamplingRate = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='AnalyticsSettingsData']/field[@name='analyticsURL']"
 		[Register ("analyticsURL")]

@@ -19,7 +19,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_FLUSH_INTERVAL_SECS_DEFAULT']"
 		[Register ("ANALYTICS_FLUSH_INTERVAL_SECS_DEFAULT")]
-		public const int AnalyticsFlushIntervalSecsDefault = (int) 600;
+		public const int AnalyticsFlushIntervalSecsDefault = 600;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_FLUSH_INTERVAL_SECS_KEY']"
 		[Register ("ANALYTICS_FLUSH_INTERVAL_SECS_KEY")]
@@ -27,7 +27,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_FLUSH_ON_BACKGROUND_DEFAULT']"
 		[Register ("ANALYTICS_FLUSH_ON_BACKGROUND_DEFAULT")]
-		public const bool AnalyticsFlushOnBackgroundDefault = (bool) true;
+		public const bool AnalyticsFlushOnBackgroundDefault = true;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_FLUSH_ON_BACKGROUND_KEY']"
 		[Register ("ANALYTICS_FLUSH_ON_BACKGROUND_KEY")]
@@ -35,7 +35,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_FORWARD_TO_GOOGLE_ANALYTICS_DEFAULT']"
 		[Register ("ANALYTICS_FORWARD_TO_GOOGLE_ANALYTICS_DEFAULT")]
-		public const bool AnalyticsForwardToGoogleAnalyticsDefault = (bool) false;
+		public const bool AnalyticsForwardToGoogleAnalyticsDefault = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_FORWARD_TO_GOOGLE_ANALYTICS_KEY']"
 		[Register ("ANALYTICS_FORWARD_TO_GOOGLE_ANALYTICS_KEY")]
@@ -43,7 +43,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_INCLUDE_PURCHASE_EVENTS_IN_FORWARDED_EVENTS_DEFAULT']"
 		[Register ("ANALYTICS_INCLUDE_PURCHASE_EVENTS_IN_FORWARDED_EVENTS_DEFAULT")]
-		public const bool AnalyticsIncludePurchaseEventsInForwardedEventsDefault = (bool) false;
+		public const bool AnalyticsIncludePurchaseEventsInForwardedEventsDefault = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_INCLUDE_PURCHASE_EVENTS_IN_FORWARDED_EVENTS_KEY']"
 		[Register ("ANALYTICS_INCLUDE_PURCHASE_EVENTS_IN_FORWARDED_EVENTS_KEY")]
@@ -55,7 +55,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_BYTE_SIZE_PER_FILE_DEFAULT']"
 		[Register ("ANALYTICS_MAX_BYTE_SIZE_PER_FILE_DEFAULT")]
-		public const int AnalyticsMaxByteSizePerFileDefault = (int) 8000;
+		public const int AnalyticsMaxByteSizePerFileDefault = 8000;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_BYTE_SIZE_PER_FILE_KEY']"
 		[Register ("ANALYTICS_MAX_BYTE_SIZE_PER_FILE_KEY")]
@@ -63,7 +63,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_FILE_COUNT_PER_SEND_DEFAULT']"
 		[Register ("ANALYTICS_MAX_FILE_COUNT_PER_SEND_DEFAULT")]
-		public const int AnalyticsMaxFileCountPerSendDefault = (int) 1;
+		public const int AnalyticsMaxFileCountPerSendDefault = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_FILE_COUNT_PER_SEND_KEY']"
 		[Register ("ANALYTICS_MAX_FILE_COUNT_PER_SEND_KEY")]
@@ -71,7 +71,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_PENDING_SEND_FILE_COUNT_DEFAULT']"
 		[Register ("ANALYTICS_MAX_PENDING_SEND_FILE_COUNT_DEFAULT")]
-		public const int AnalyticsMaxPendingSendFileCountDefault = (int) 100;
+		public const int AnalyticsMaxPendingSendFileCountDefault = 100;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_MAX_PENDING_SEND_FILE_COUNT_KEY']"
 		[Register ("ANALYTICS_MAX_PENDING_SEND_FILE_COUNT_KEY")]
@@ -79,7 +79,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_SAMPLING_RATE_DEFAULT']"
 		[Register ("ANALYTICS_SAMPLING_RATE_DEFAULT")]
-		public const int AnalyticsSamplingRateDefault = (int) 1;
+		public const int AnalyticsSamplingRateDefault = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_SAMPLING_RATE_KEY']"
 		[Register ("ANALYTICS_SAMPLING_RATE_KEY")]
@@ -87,7 +87,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_TRACK_CUSTOM_EVENTS_DEFAULT']"
 		[Register ("ANALYTICS_TRACK_CUSTOM_EVENTS_DEFAULT")]
-		public const bool AnalyticsTrackCustomEventsDefault = (bool) true;
+		public const bool AnalyticsTrackCustomEventsDefault = true;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_TRACK_CUSTOM_EVENTS_KEY']"
 		[Register ("ANALYTICS_TRACK_CUSTOM_EVENTS_KEY")]
@@ -95,7 +95,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_TRACK_PREDEFINED_EVENTS_DEFAULT']"
 		[Register ("ANALYTICS_TRACK_PREDEFINED_EVENTS_DEFAULT")]
-		public const bool AnalyticsTrackPredefinedEventsDefault = (bool) true;
+		public const bool AnalyticsTrackPredefinedEventsDefault = true;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='ANALYTICS_TRACK_PREDEFINED_EVENTS_KEY']"
 		[Register ("ANALYTICS_TRACK_PREDEFINED_EVENTS_KEY")]
@@ -135,7 +135,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='APP_UPDATE_REQUIRED_DEFAULT']"
 		[Register ("APP_UPDATE_REQUIRED_DEFAULT")]
-		public const bool AppUpdateRequiredDefault = (bool) false;
+		public const bool AppUpdateRequiredDefault = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='APP_UPDATE_REQUIRED_KEY']"
 		[Register ("APP_UPDATE_REQUIRED_KEY")]
@@ -159,7 +159,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='BETA_UPDATE_SUSPEND_DURATION_DEFAULT']"
 		[Register ("BETA_UPDATE_SUSPEND_DURATION_DEFAULT")]
-		public const int BetaUpdateSuspendDurationDefault = (int) 3600;
+		public const int BetaUpdateSuspendDurationDefault = 3600;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='CACHE_DURATION_KEY']"
 		[Register ("CACHE_DURATION_KEY")]
@@ -171,7 +171,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_ANALYTICS_DEFAULT']"
 		[Register ("FEATURES_COLLECT_ANALYTICS_DEFAULT")]
-		public const bool FeaturesCollectAnalyticsDefault = (bool) false;
+		public const bool FeaturesCollectAnalyticsDefault = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_ANALYTICS_KEY']"
 		[Register ("FEATURES_COLLECT_ANALYTICS_KEY")]
@@ -179,7 +179,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_LOGGED_EXCEPTIONS_DEFAULT']"
 		[Register ("FEATURES_COLLECT_LOGGED_EXCEPTIONS_DEFAULT")]
-		public const bool FeaturesCollectLoggedExceptionsDefault = (bool) true;
+		public const bool FeaturesCollectLoggedExceptionsDefault = true;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_LOGGED_EXCEPTIONS_KEY']"
 		[Register ("FEATURES_COLLECT_LOGGED_EXCEPTIONS_KEY")]
@@ -187,7 +187,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_REPORTS_DEFAULT']"
 		[Register ("FEATURES_COLLECT_REPORTS_DEFAULT")]
-		public const bool FeaturesCollectReportsDefault = (bool) true;
+		public const bool FeaturesCollectReportsDefault = true;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_COLLECT_REPORTS_KEY']"
 		[Register ("FEATURES_COLLECT_REPORTS_KEY")]
@@ -195,7 +195,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_FIREBASE_CRASHLYTICS_ENABLED_DEFAULT']"
 		[Register ("FEATURES_FIREBASE_CRASHLYTICS_ENABLED_DEFAULT")]
-		public const bool FeaturesFirebaseCrashlyticsEnabledDefault = (bool) false;
+		public const bool FeaturesFirebaseCrashlyticsEnabledDefault = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_FIREBASE_CRASHLYTICS_ENABLED_KEY']"
 		[Register ("FEATURES_FIREBASE_CRASHLYTICS_ENABLED_KEY")]
@@ -207,7 +207,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_PROMPT_ENABLED_DEFAULT']"
 		[Register ("FEATURES_PROMPT_ENABLED_DEFAULT")]
-		public const bool FeaturesPromptEnabledDefault = (bool) false;
+		public const bool FeaturesPromptEnabledDefault = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='FEATURES_PROMPT_ENABLED_KEY']"
 		[Register ("FEATURES_PROMPT_ENABLED_KEY")]
@@ -267,7 +267,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_SHOW_ALWAYS_SEND_BUTTON_DEFAULT']"
 		[Register ("PROMPT_SHOW_ALWAYS_SEND_BUTTON_DEFAULT")]
-		public const bool PromptShowAlwaysSendButtonDefault = (bool) true;
+		public const bool PromptShowAlwaysSendButtonDefault = true;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_SHOW_ALWAYS_SEND_BUTTON_KEY']"
 		[Register ("PROMPT_SHOW_ALWAYS_SEND_BUTTON_KEY")]
@@ -275,7 +275,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_SHOW_CANCEL_BUTTON_DEFAULT']"
 		[Register ("PROMPT_SHOW_CANCEL_BUTTON_DEFAULT")]
-		public const bool PromptShowCancelButtonDefault = (bool) true;
+		public const bool PromptShowCancelButtonDefault = true;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='PROMPT_SHOW_CANCEL_BUTTON_KEY']"
 		[Register ("PROMPT_SHOW_CANCEL_BUTTON_KEY")]
@@ -295,11 +295,11 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_CACHE_DURATION_DEFAULT']"
 		[Register ("SETTINGS_CACHE_DURATION_DEFAULT")]
-		public const int SettingsCacheDurationDefault = (int) 3600;
+		public const int SettingsCacheDurationDefault = 3600;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_IDENTIFIER_MASK_DEFAULT']"
 		[Register ("SETTINGS_IDENTIFIER_MASK_DEFAULT")]
-		public const int SettingsIdentifierMaskDefault = (int) 255;
+		public const int SettingsIdentifierMaskDefault = 255;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_IDENTIFIER_MASK_KEY']"
 		[Register ("SETTINGS_IDENTIFIER_MASK_KEY")]
@@ -307,7 +307,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_LOG_BUFFER_SIZE_DEFAULT']"
 		[Register ("SETTINGS_LOG_BUFFER_SIZE_DEFAULT")]
-		public const int SettingsLogBufferSizeDefault = (int) 64000;
+		public const int SettingsLogBufferSizeDefault = 64000;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_LOG_BUFFER_SIZE_KEY']"
 		[Register ("SETTINGS_LOG_BUFFER_SIZE_KEY")]
@@ -315,7 +315,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CHAINED_EXCEPTION_DEPTH_DEFAULT']"
 		[Register ("SETTINGS_MAX_CHAINED_EXCEPTION_DEPTH_DEFAULT")]
-		public const int SettingsMaxChainedExceptionDepthDefault = (int) 8;
+		public const int SettingsMaxChainedExceptionDepthDefault = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CHAINED_EXCEPTION_DEPTH_KEY']"
 		[Register ("SETTINGS_MAX_CHAINED_EXCEPTION_DEPTH_KEY")]
@@ -323,7 +323,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_COMPLETE_SESSIONS_COUNT_DEFAULT']"
 		[Register ("SETTINGS_MAX_COMPLETE_SESSIONS_COUNT_DEFAULT")]
-		public const int SettingsMaxCompleteSessionsCountDefault = (int) 4;
+		public const int SettingsMaxCompleteSessionsCountDefault = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_COMPLETE_SESSIONS_COUNT_KEY']"
 		[Register ("SETTINGS_MAX_COMPLETE_SESSIONS_COUNT_KEY")]
@@ -331,7 +331,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CUSTOM_EXCEPTION_EVENTS_DEFAULT']"
 		[Register ("SETTINGS_MAX_CUSTOM_EXCEPTION_EVENTS_DEFAULT")]
-		public const int SettingsMaxCustomExceptionEventsDefault = (int) 64;
+		public const int SettingsMaxCustomExceptionEventsDefault = 64;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CUSTOM_EXCEPTION_EVENTS_KEY']"
 		[Register ("SETTINGS_MAX_CUSTOM_EXCEPTION_EVENTS_KEY")]
@@ -339,7 +339,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CUSTOM_KEY_VALUE_PAIRS_DEFAULT']"
 		[Register ("SETTINGS_MAX_CUSTOM_KEY_VALUE_PAIRS_DEFAULT")]
-		public const int SettingsMaxCustomKeyValuePairsDefault = (int) 64;
+		public const int SettingsMaxCustomKeyValuePairsDefault = 64;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_MAX_CUSTOM_KEY_VALUE_PAIRS_KEY']"
 		[Register ("SETTINGS_MAX_CUSTOM_KEY_VALUE_PAIRS_KEY")]
@@ -347,7 +347,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_SEND_SESSION_WITHOUT_CRASH_DEFAULT']"
 		[Register ("SETTINGS_SEND_SESSION_WITHOUT_CRASH_DEFAULT")]
-		public const bool SettingsSendSessionWithoutCrashDefault = (bool) false;
+		public const bool SettingsSendSessionWithoutCrashDefault = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_SEND_SESSION_WITHOUT_CRASH_KEY']"
 		[Register ("SETTINGS_SEND_SESSION_WITHOUT_CRASH_KEY")]
@@ -359,7 +359,7 @@ namespace Fabric.Services.Settings {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='SETTINGS_VERSION_DEFAULT']"
 		[Register ("SETTINGS_VERSION_DEFAULT")]
-		public const int SettingsVersionDefault = (int) 0;
+		public const int SettingsVersionDefault = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.fabric.sdk.android.services.settings']/class[@name='SettingsJsonConstants']/field[@name='BETA_UPDATE_ENDPOINT_DEFAULT']"
 		[Register ("BETA_UPDATE_ENDPOINT_DEFAULT")]

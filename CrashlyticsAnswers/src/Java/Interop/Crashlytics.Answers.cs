@@ -328,10 +328,10 @@ namespace Crashlytics.Answers {
 	public abstract partial class AnswersEvent : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.crashlytics.android.answers']/class[@name='AnswersEvent']/field[@name='MAX_NUM_ATTRIBUTES']"
 		[Register ("MAX_NUM_ATTRIBUTES")]
-		public const int MaxNumAttributes = (int) 20;
+		public const int MaxNumAttributes = 20;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.crashlytics.android.answers']/class[@name='AnswersEvent']/field[@name='MAX_STRING_LENGTH']"
 		[Register ("MAX_STRING_LENGTH")]
-		public const int MaxStringLength = (int) 100;
+		public const int MaxStringLength = 100;
 
 		internal static new IntPtr class_ref {
 			get {
