@@ -51,13 +51,13 @@ namespace Fabric.Services.Concurrency
 
 			// The local reference is created before the try so the finally block always releases
 			// it, even if construction throws.
-			var __result2 = JNIEnv.ToLocalJniHandle (result);
+			var native_result = JNIEnv.ToLocalJniHandle (result);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null runnable is passed as a null Java reference. A non-null one must derive
 				// from Java.Lang.Object, or the cast throws InvalidCastException.
 				__args [0] = new JniArgumentValue (runnable == null ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
-				__args [1] = new JniArgumentValue (__result2);
+				__args [1] = new JniArgumentValue (native_result);
 				// GetType() lets a managed subclass be instantiated through its generated Java
 				// class rather than the base class.
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Runnable;Ljava/lang/Object;)V", GetType (), __args);
@@ -68,7 +68,7 @@ namespace Fabric.Services.Concurrency
 			} finally {
 						// The Java constructor keeps its own reference to result, so this local
 						// one can go once creation finishes.
-						JNIEnv.DeleteLocalRef (__result2);
+						JNIEnv.DeleteLocalRef (native_result);
 			}
 		}
 
@@ -338,8 +338,8 @@ namespace Fabric.Services.Concurrency
 		static IntPtr n_CheckAndInitDelegate_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native__object)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Fabric.Services.Concurrency.PriorityFutureTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var object__ = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native__object, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.CheckAndInitDelegate (object__));
+			var @object = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native__object, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.CheckAndInitDelegate (@object));
 		}
 
 		// Protected because the Java method is protected. Its erased generic return must be cast

@@ -519,8 +519,7 @@ namespace Fabric.Services.Network {
 				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				// The returned connection's local reference is handed to the wrapper through
 				// TransferLocalRef.
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Net.HttpURLConnection> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_create_Ljava_net_URL_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Java.Net.HttpURLConnection> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_create_Ljava_net_URL_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_create_Ljava_net_URL_Ljava_net_Proxy_;
@@ -554,8 +553,7 @@ namespace Fabric.Services.Network {
 				// Each argument is mapped to null on its own, so a null proxy still lets the URL
 				// through.
 				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Net.HttpURLConnection> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_create_Ljava_net_URL_Ljava_net_Proxy_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::Java.Net.HttpURLConnection> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_create_Ljava_net_URL_Ljava_net_Proxy_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 		}
@@ -693,7 +691,7 @@ namespace Fabric.Services.Network {
 
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The cause is passed as its Java Throwable handle, or as null when cause is null.
-				__args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
+				__args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : cause.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/io/IOException;)V", GetType (), __args);
 				// The handle is attached before FinishCreateInstance, matching the order used in
 				// the operation constructors.

@@ -85,8 +85,8 @@ namespace Fabric.Services.Persistence {
 		static void n_Save_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native__object)
 		{
 			global::Fabric.Services.Persistence.PreferenceStoreStrategy __this = global::Java.Lang.Object.GetObject<global::Fabric.Services.Persistence.PreferenceStoreStrategy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var __object = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native__object, JniHandleOwnership.DoNotTransfer);
-			__this.Save (__object);
+			var @object = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native__object, JniHandleOwnership.DoNotTransfer);
+			__this.Save (@object);
 		}
 #pragma warning restore 0169
 

@@ -130,17 +130,17 @@ namespace Fabric.Services.Settings
                 return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("hash.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var __v = JNIEnv.NewString (value);
+                var native_value = JNIEnv.NewString (value);
                 // Field IDs take the form name.descriptor, and the descriptor must match the Java
                 // field type.
                 const string __id = "hash.Ljava/lang/String;";
 
                 try {
-                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
+                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
                 } finally {
                     // Setting the field gives Java its own reference, so the local string is freed
                     // whether or not SetValue succeeds.
-                    JNIEnv.DeleteLocalRef (__v);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -288,13 +288,13 @@ namespace Fabric.Services.Settings
                 return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("alwaysSendButtonTitle.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var __v = JNIEnv.NewString (value);
+                var native_value = JNIEnv.NewString (value);
                 const string __id = "alwaysSendButtonTitle.Ljava/lang/String;";
 
                 try {
-                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
+                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef (__v);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -306,13 +306,13 @@ namespace Fabric.Services.Settings
                 return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("cancelButtonTitle.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var __v = JNIEnv.NewString (value);
+                var native_value = JNIEnv.NewString (value);
                 const string __id = "cancelButtonTitle.Ljava/lang/String;";
 
                 try {
-                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
+                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef (__v);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -324,13 +324,13 @@ namespace Fabric.Services.Settings
                 return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("message.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var __v = JNIEnv.NewString (value);
+                var native_value = JNIEnv.NewString (value);
                 const string __id = "message.Ljava/lang/String;";
 
                 try {
-                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
+                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef (__v);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -342,13 +342,13 @@ namespace Fabric.Services.Settings
                 return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("sendButtonTitle.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var __v = JNIEnv.NewString (value);
+                var native_value = JNIEnv.NewString (value);
                 const string __id = "sendButtonTitle.Ljava/lang/String;";
 
                 try {
-                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
+                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef (__v);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -392,13 +392,13 @@ namespace Fabric.Services.Settings
                 return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("title.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var __v = JNIEnv.NewString (value);
+                var native_value = JNIEnv.NewString (value);
                 const string __id = "title.Ljava/lang/String;";
 
                 try {
-                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
+                    _members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef (__v);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
